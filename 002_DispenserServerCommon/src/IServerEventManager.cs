@@ -1,0 +1,11 @@
+using System;
+
+namespace Dispenser.Server.Common
+{
+    public interface IServerEventManager
+	{
+		event EventHandler<ServerEventArgs> ServerEvent;
+
+		void RaiseServerEvent(string eventType, object eventData);
+	}
+}
