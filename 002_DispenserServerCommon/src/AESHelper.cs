@@ -70,6 +70,7 @@ namespace Dispenser.Server.Common
                 catch
                 {
                     result = toDecrypt;
+                    cs = null; // closing would flush the failed final block again and throw
                 }
                 finally
                 {
