@@ -1,4 +1,3 @@
-using Nature.UI.Classes;
 using Nature.UI.Helpers;
 using Nature.UI.Suite;
 using System;

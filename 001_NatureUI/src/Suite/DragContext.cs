@@ -18,10 +18,10 @@ namespace Nature.UI.Suite {
         /// a start value of 0.9 until the properties change them.
         /// </summary>
         public DragContext(bool dock) {
-            dragHandler.U1C1.G21030207.Property01 = 0U;
-            dragHandler.U1C1.G21030207.Flag01 = dock;
-            dragHandler.U1C1.G2803170926300810113D192A0604011D = 0.9d;
-            dragHandler.U1C1.G2A1C000F1C3010350D1B052E28020301 = true;
+            dragHandler.U1C1.DockSettings.Property01 = 0;
+            dragHandler.U1C1.DockSettings.Flag01 = dock;
+            dragHandler.U1C1.MoveStartOpacity = 0.9d;
+            dragHandler.U1C1.UseMoveOpacity = true;
         }
 
         public DragOrientation DragOrientation {
@@ -72,33 +72,33 @@ namespace Nature.UI.Suite {
         }
 
         public bool UseTransparentDrag {
-            get { return dragHandler.U1C1.G2A1C000F1C3010350D1B052E28020301; }
-            set { dragHandler.U1C1.G2A1C000F1C3010350D1B052E28020301 = value; }
+            get { return dragHandler.U1C1.UseMoveOpacity; }
+            set { dragHandler.U1C1.UseMoveOpacity = value; }
         }
 
         public double DragStartTransparencyValue {
-            get { return dragHandler.U1C1.G2803170926300810113D192A0604011D; }
-            set { dragHandler.U1C1.G2803170926300810113D192A0604011D = value; }
+            get { return dragHandler.U1C1.MoveStartOpacity; }
+            set { dragHandler.U1C1.MoveStartOpacity = value; }
         }
 
         public double DragEndTransparencyValue {
-            get { return dragHandler.U1C1.G28031709302A0D2D15130A221114; }
-            set { dragHandler.U1C1.G28031709302A0D2D15130A221114 = value; }
+            get { return dragHandler.U1C1.MoveEndOpacity; }
+            set { dragHandler.U1C1.MoveEndOpacity = value; }
         }
 
         public bool DockForm {
-            get { return dragHandler.U1C1.G21030207.Flag01; }
-            set { dragHandler.U1C1.G21030207.Flag01 = value; }
+            get { return dragHandler.U1C1.DockSettings.Flag01; }
+            set { dragHandler.U1C1.DockSettings.Flag01 = value; }
         }
 
         public Color DockIndicatorColor {
-            get { return dragHandler.U1C1.G21030207.DockingIndicatorsColor; }
-            set { dragHandler.U1C1.G21030207.DockingIndicatorsColor = value; }
+            get { return dragHandler.U1C1.DockSettings.DockingIndicatorsColor; }
+            set { dragHandler.U1C1.DockSettings.DockingIndicatorsColor = value; }
         }
 
         public double DockIndicatorTransparencyValue {
-            get { return dragHandler.U1C1.G21030207.DockingIndicatorsOpacity; }
-            set { dragHandler.U1C1.G21030207.DockingIndicatorsOpacity = value; }
+            get { return dragHandler.U1C1.DockSettings.DockingIndicatorsOpacity; }
+            set { dragHandler.U1C1.DockSettings.DockingIndicatorsOpacity = value; }
         }
 
         public Form OwnerForm { get; set; }

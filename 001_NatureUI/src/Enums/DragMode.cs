@@ -1,0 +1,11 @@
+namespace Nature.UI.Enums
+{
+    /// <summary>
+    /// What a drag moves: the whole form or the control itself.
+    /// </summary>
+    internal enum DragMode
+    {
+        Form,
+        Control
+    }
+}
