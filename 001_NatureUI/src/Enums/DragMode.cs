@@ -3,7 +3,7 @@ namespace Nature.UI.Enums
     /// <summary>
     /// What a drag moves: the whole form or the control itself.
     /// </summary>
-    internal enum DragMode
+    public enum DragMode
     {
         Form,
         Control

@@ -3,7 +3,7 @@ namespace Nature.UI.Enums
     /// <summary>
     /// The axes along which a drag moves.
     /// </summary>
-    internal enum DragOrientation
+    public enum DragOrientation
     {
         Both,
         Horizontal,

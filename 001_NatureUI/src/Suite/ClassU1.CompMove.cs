@@ -73,6 +73,7 @@ namespace Nature.UI.Suite
         {
             try
             {
+                foreach (ClassU1C3 u1c3 in this.dict.Values) u1c3.Dispose();
                 this.dict.Clear();
             }
             catch

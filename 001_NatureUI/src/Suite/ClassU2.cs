@@ -12,7 +12,7 @@ namespace Nature.UI.Suite
     /// <summary>
     ///     uc2
     /// </summary>
-    internal class ClassU2 : IDisposable
+    public class ClassU2 : IDisposable
     {
         /// <summary>
         ///     Gets or sets a value indicating whether ResizeForm.

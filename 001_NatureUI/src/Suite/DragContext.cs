@@ -57,14 +57,14 @@ namespace Nature.UI.Suite {
         }
 
         public DragMode DragMode {
-            get { return dragHandler.enum03 == EnumUnknown03.EnumValue1 ? DragMode.Form : DragMode.Control; }
+            get { return dragHandler.enum03 == EnumUnknown03.EnumValue0 ? DragMode.Form : DragMode.Control; }
             set {
                 // The setter compares against the cached field, not the getter, so assigning the
                 // value that field already holds writes nothing to the handler.
                 if (value != currentDragMode) {
                     currentDragMode = value;
                     if (currentDragMode == DragMode.Form)
-                        dragHandler.enum03 = EnumUnknown03.EnumValue1;
+                        dragHandler.enum03 = EnumUnknown03.EnumValue0;
                     else
                         dragHandler.enum03 = EnumUnknown03.EnumValue2;
                 }
