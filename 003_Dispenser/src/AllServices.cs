@@ -13,59 +13,6 @@ namespace Dispenser
         namespace Services
         {
             /// <summary>
-            /// Operations a client can call on the update service. Each exists in blocking, Task
-            /// and begin_/end_ forms that send the same request.
-            /// </summary>
-            [global::System.Runtime.InteropServices.ComVisible(false)]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("slice2cs", "3.7.11")]
-            public interface IClientUpdateServicePrx : Ice.ObjectPrx
-            {
-                XFileInfo GetVersionFile(Ice.OptionalContext context = default);
-
-                XFileInfo GetFile(string filePath, Ice.OptionalContext context = default);
-
-                string GetPDAVersion(Ice.OptionalContext context = default);
-
-                XFileInfo GetPDAApkFile(Ice.OptionalContext context = default);
-
-                /// <summary>
-                /// Progress reports whether the request was sent synchronously. The token cancels
-                /// only the local wait, not work already started on the server.
-                /// </summary>
-                global::System.Threading.Tasks.Task<XFileInfo> GetVersionFileAsync(Ice.OptionalContext context = default, global::System.IProgress<bool> progress = null, global::System.Threading.CancellationToken cancel = default);
-
-                global::System.Threading.Tasks.Task<XFileInfo> GetFileAsync(string filePath, Ice.OptionalContext context = default, global::System.IProgress<bool> progress = null, global::System.Threading.CancellationToken cancel = default);
-
-                global::System.Threading.Tasks.Task<string> GetPDAVersionAsync(Ice.OptionalContext context = default, global::System.IProgress<bool> progress = null, global::System.Threading.CancellationToken cancel = default);
-
-                global::System.Threading.Tasks.Task<XFileInfo> GetPDAApkFileAsync(Ice.OptionalContext context = default, global::System.IProgress<bool> progress = null, global::System.Threading.CancellationToken cancel = default);
-
-                global::Ice.AsyncResult<Callback_IClientUpdateService_GetVersionFile> begin_GetVersionFile(Ice.OptionalContext context = default);
-
-                XFileInfo end_GetVersionFile(global::Ice.AsyncResult asyncResult);
-
-                global::Ice.AsyncResult<Callback_IClientUpdateService_GetFile> begin_GetFile(string filePath, Ice.OptionalContext context = default);
-
-                XFileInfo end_GetFile(global::Ice.AsyncResult asyncResult);
-
-                global::Ice.AsyncResult<Callback_IClientUpdateService_GetPDAVersion> begin_GetPDAVersion(Ice.OptionalContext context = default);
-
-                string end_GetPDAVersion(global::Ice.AsyncResult asyncResult);
-
-                global::Ice.AsyncResult<Callback_IClientUpdateService_GetPDAApkFile> begin_GetPDAApkFile(Ice.OptionalContext context = default);
-
-                XFileInfo end_GetPDAApkFile(global::Ice.AsyncResult asyncResult);
-            }
-        }
-    }
-}
-namespace Dispenser
-{
-    namespace Rpc
-    {
-        namespace Services
-        {
-            /// <summary>
             /// Client-side proxy for IClientUpdateService. Every operation has three entry points:
             /// a blocking call, a task-based call and a begin_/end_ pair. All of them send the same
             /// request.

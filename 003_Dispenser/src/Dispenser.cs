@@ -799,7 +799,7 @@ namespace Dispenser
                 /// <summary>
                 /// RowNo, IsPrint, ChangeCount and the RxItems property are not marshalled by
                 /// iceWriteImpl. A received RxHeader always has them at their defaults: 0, null, 0
-                /// and null.
+                /// and null; only an RxHeaderEx carries RxItems.
                 /// </summary>
                 public int RowNo { get; set; }
                 public string IsPrint { get; set; }
@@ -881,8 +881,6 @@ namespace Dispenser
                         RxStatusCode,
                         DispatchNo)
                 {
-                    // This assigns the field declared in this class, not the inherited property of
-                    // the same name.
                     this.RxItems = RxItems;
                 }
 
@@ -920,14 +918,6 @@ namespace Dispenser
                     // iceWriteImpl.
                     base.iceReadImpl(istr_);
                 }
-
-                /// <summary>
-                /// This field hides the inherited RxItems property of RxHeader. Code holding the
-                /// object as an RxHeader reads the property, which is never marshalled. Only this
-                /// field travels on the wire.
-                /// </summary>
-                [global::System.CodeDom.Compiler.GeneratedCodeAttribute("slice2cs", "3.7.11")]
-                public System.Collections.Generic.List<RxItem> RxItems;
             }
 
             /// <summary>

@@ -133,23 +133,17 @@ namespace Nature.UI.Helpers
         /// </summary>
         internal static Image FlipRotateImage(Image img, FlipOrientation flip, float angle)
         {
-            Bitmap flipped = new Bitmap(img);
-            if (flip == FlipOrientation.Horizontal)
-                flipped.RotateFlip(RotateFlipType.RotateNoneFlipX);
-            else if (flip == FlipOrientation.Vertical)
-                flipped.RotateFlip(RotateFlipType.RotateNoneFlipY);
-            if (angle == 0f)
-                return flipped;
-            Bitmap result = new Bitmap(flipped.Width, flipped.Height);
+            Bitmap result = new Bitmap(img.Width, img.Height);
             using (Graphics g = Graphics.FromImage(result))
             {
                 g.InterpolationMode = InterpolationMode.HighQualityBicubic;
                 g.TranslateTransform(result.Width / 2f, result.Height / 2f);
                 g.RotateTransform(angle);
+                // Mirrors by a negative scale: libgdiplus (Mono) leaves a flip-only RotateFlip undone.
+                g.ScaleTransform(flip == FlipOrientation.Horizontal ? -1 : 1, flip == FlipOrientation.Vertical ? -1 : 1);
                 g.TranslateTransform(-result.Width / 2f, -result.Height / 2f);
-                g.DrawImage(flipped, 0, 0, flipped.Width, flipped.Height);
+                g.DrawImage(img, 0, 0, img.Width, img.Height);
             }
-            flipped.Dispose();
             return result;
         }
 

@@ -149,7 +149,7 @@ namespace Nature.UI.Suite
                     // hooks or unhooks them.
                     if (grandParent == null)
                     {
-                        new Thread(WaitGrandParentCreatedAndRedraw).Start();
+                        new Thread(WaitGrandParentCreatedAndRedraw) { IsBackground = true }.Start();
                     }
                     else
                     {
