@@ -66,6 +66,21 @@ namespace Nature.UI.Tests
                 Assert.NotEqual(plain.ToArgb(), BorderPixel(button).ToArgb());
                 Click(button);
                 Assert.False(button.Checked);
+
+                // Two quick presses: the second arrives as WM_LBUTTONDBLCLK and must flip Checked too.
+                using (var form = new Form())
+                {
+                    form.Controls.Add(button);
+                    form.Show();
+                    var inside = (IntPtr)((10 << 16) | 10);
+                    foreach (int msg in new[] { 0x201, 0x202, 0x203, 0x202 })
+                    {
+                        Message m = Message.Create(button.Handle, msg, msg == 0x202 ? IntPtr.Zero : (IntPtr)1, inside);
+                        button.WindowTarget.OnMessage(ref m);
+                    }
+                    Assert.False(button.Checked);
+                    form.Controls.Remove(button);
+                }
             }
         }
 

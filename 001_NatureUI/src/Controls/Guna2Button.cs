@@ -257,6 +257,13 @@ namespace Nature.UI.Controls
             base.OnClick(e);
         }
 
+        protected override void OnDoubleClick(EventArgs e)
+        {
+            // The second of two quick presses comes as a double click; a button counts it as a click too.
+            OnClick(e);
+            base.OnDoubleClick(e);
+        }
+
         protected override void OnGotFocus(EventArgs e)
         {
             base.OnGotFocus(e);
