@@ -11,14 +11,7 @@ namespace Nature.UI.Tests
 {
     public class TextBoxButtonTests
     {
-        static Color BorderPixel(Control control)
-        {
-            using (var bitmap = new Bitmap(control.Width, control.Height))
-            {
-                control.DrawToBitmap(bitmap, new Rectangle(Point.Empty, control.Size));
-                return bitmap.GetPixel(0, control.Height / 2);
-            }
-        }
+        static int BorderPixel(Control control) => PanelPaintTests.Pixel(control, 0, control.Height / 2);
 
         [Fact]
         public void TypingSetsTextHidesPlaceholderAndFocusedBorderShows()
@@ -33,7 +26,7 @@ namespace Nature.UI.Tests
                 form.Show();
                 var inner = (PlaceholderTextBox)textBox.Controls[0];
                 Assert.True(inner.CanShowPlaceholder);
-                Assert.Equal(Color.Blue.ToArgb(), BorderPixel(textBox).ToArgb());
+                Assert.Equal(Color.Blue.ToArgb(), BorderPixel(textBox));
 
                 textBox.Focus();
                 // Bare Xvfb has no window manager, so no window is active for SendKeys; the
@@ -45,10 +38,10 @@ namespace Nature.UI.Tests
                 }
                 Assert.Equal("abc", textBox.Text);
                 Assert.False(inner.CanShowPlaceholder);
-                Assert.Equal(Color.Red.ToArgb(), BorderPixel(textBox).ToArgb());
+                Assert.Equal(Color.Red.ToArgb(), BorderPixel(textBox));
 
                 other.Focus();
-                Assert.Equal(Color.Blue.ToArgb(), BorderPixel(textBox).ToArgb());
+                Assert.Equal(Color.Blue.ToArgb(), BorderPixel(textBox));
             }
         }
 
@@ -60,10 +53,10 @@ namespace Nature.UI.Tests
         {
             using (var button = new Guna2Button { ButtonMode = ButtonMode.ToggleButton })
             {
-                Color plain = BorderPixel(button);
+                int plain = BorderPixel(button);
                 Click(button);
                 Assert.True(button.Checked);
-                Assert.NotEqual(plain.ToArgb(), BorderPixel(button).ToArgb());
+                Assert.NotEqual(plain, BorderPixel(button));
                 Click(button);
                 Assert.False(button.Checked);
 
