@@ -845,7 +845,8 @@ namespace Nature.UI.Controls
             listBoxBackColor = borderColorX;
             // The 20x20 arrow bitmap sits 30px from the right edge, with its top at half the
             // height minus 12. For a height of 36 that is y 6.
-            graphics.DrawImage(CreateBitmap(foreColor), new Point(Width - 30, (int)(Math.Round((Height / 2d) - (12)))));
+            using (Bitmap arrow = CreateBitmap(foreColor))
+                graphics.DrawImage(arrow, new Point(Width - 30, (int)(Math.Round((Height / 2d) - (12)))));
         }
         protected override void OnPaint(PaintEventArgs e)
         {
@@ -856,7 +857,7 @@ namespace Nature.UI.Controls
             Draw(graphics);
             if (Enabled)
             {
-                e.Graphics.DrawImage((Image)bitmap.Clone(), 0, 0);
+                e.Graphics.DrawImage(bitmap, 0, 0);
             }
             else
             {
@@ -887,7 +888,7 @@ namespace Nature.UI.Controls
                 }
                 else
                 {
-                    e.Graphics.DrawImage((Image)bitmap.Clone(), 0, 0);
+                    e.Graphics.DrawImage(bitmap, 0, 0);
 
                 }
             }
