@@ -45,7 +45,13 @@ namespace Nature.UI.Tests
         public void ContainerControlHasThePanelsLook()
         {
             using (var container = new Guna2ContainerControl { Size = new Size(100, 60), BorderRadius = 20, FillColor = Color.Red, BorderColor = Color.Blue, BorderThickness = 2, BackColor = Color.White })
+            {
                 AssertRoundedLook(container);
+                // Auto rounding on and off again brings back the radius set by hand.
+                container.AutoRoundedCorners = true;
+                container.AutoRoundedCorners = false;
+                Assert.Equal(20, container.BorderRadius);
+            }
         }
 
         [Fact]

@@ -49,9 +49,9 @@ namespace Nature.UI.Controls
 			set
 			{
 				// Turning auto rounding off restores the radius held in intField01. That field is
-				// refreshed from BorderRadius only when the property is set to false while already
-				// false.
-				if (!this.flag01 && !value)
+				// refreshed from BorderRadius whenever the property is set while auto rounding is
+				// off.
+				if (!this.flag01)
 				{
 					this.intField01 = this.BorderRadius;
 				}
