@@ -222,17 +222,21 @@ namespace Nature.UI.Controls
             // The bitmap matches the control size, so the texture aligns with the client rectangle
             // from the origin.
             var bitmap = new Bitmap(Width, Height);
-            Graphics graphics = Graphics.FromImage(bitmap);
-            if (Image != null)
+            using (Graphics graphics = Graphics.FromImage(bitmap))
             {
-                // This advances animated images to their current frame before drawing.
-                ImageAnimator.UpdateFrames(Image);
-                // When an image exists, only the image is drawn. The rest of the new 32-bit bitmap
-                // stays transparent, and the fill is not applied.
-                graphics.DrawImage(GraphicsHelper.FlipRotateImage(Image, imageFlip, imageRotate), GraphicsHelper.ImageRectangleFromSizeMode(Image, ClientRectangle, Padding, SizeMode));
-                return bitmap;
+                if (Image != null)
+                {
+                    // This advances animated images to their current frame before drawing.
+                    ImageAnimator.UpdateFrames(Image);
+                    // When an image exists, only the image is drawn. The rest of the new 32-bit bitmap
+                    // stays transparent, and the fill is not applied.
+                    using (Image rotated = GraphicsHelper.FlipRotateImage(Image, imageFlip, imageRotate))
+                        graphics.DrawImage(rotated, GraphicsHelper.ImageRectangleFromSizeMode(Image, ClientRectangle, Padding, SizeMode));
+                    return bitmap;
+                }
+                using (var fillBrush = new SolidBrush(fillColor))
+                    graphics.FillRectangle(fillBrush, ClientRectangle);
             }
-            graphics.FillRectangle(new SolidBrush(fillColor), ClientRectangle);
             return bitmap;
         }
 
@@ -280,6 +284,14 @@ namespace Nature.UI.Controls
             }
         }
 
+        protected override void Dispose(bool disposing)
+        {
+            // The stream of a loaded image stays open while the image is shown.
+            if (disposing)
+                DisposeStreams();
+            base.Dispose(disposing);
+        }
+
         private void LoadImageFromLocation()
         {
             DisposeStreams();
@@ -315,7 +327,9 @@ namespace Nature.UI.Controls
                 // Any failure while resolving, reading or decoding shows ErrorImage.
                 image = ErrorImage;
             }
-            DisposeStreams();
+            // On success the stream stays open while the decoded image uses it.
+            if (image == ErrorImage)
+                DisposeStreams();
             // A null result leaves the current Image unchanged.
             if (image != null)
                 Image = image;
@@ -337,7 +351,8 @@ namespace Nature.UI.Controls
                 if (Image != null | fillColor != Color.Empty)
                 {
                     e.Graphics.SmoothingMode = SmoothingMode.AntiAlias;
-                    using (var brush = new TextureBrush(CreateImageBitmap()))
+                    using (Bitmap imageBitmap = CreateImageBitmap())
+                    using (var brush = new TextureBrush(imageBitmap))
                     {
                         using (GraphicsPath path = GraphicsHelper.RoundRect(GraphicsHelper.SmoothRect(ClientRectangle), borderRadius * 2, CustomizableEdges))
                             e.Graphics.FillPath(brush, path);
