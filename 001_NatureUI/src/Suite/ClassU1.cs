@@ -216,7 +216,7 @@ namespace Nature.UI.Suite
                     // Anywhere on the top row, or with y > 1030 (the last 50 px), starts as
                     // EnumValue3. Everywhere else starts as EnumValue5, and the corner checks
                     // below may override either.
-                    if (num2 != y && num2 < height && num2 <= height + y - padding)
+                    if (num2 != y && num2 < height + y && num2 <= height + y - padding)
                     {
                         result = EnumUnknown02.EnumValue5;
                     }
