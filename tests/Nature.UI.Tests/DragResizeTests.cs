@@ -78,11 +78,16 @@ namespace Nature.UI.Tests
         }
 
         [Fact]
-        public void PressOnTheHandlesRightEdgeAndMoveWidensTheFormButAPressInTheMiddleDoesNot()
+        public void PressOnTheFormsRightEdgeThroughTheHandleWidensTheFormButPressesInsideTheFormDoNot()
         {
             using (var form = ShowForm(out var panel))
             using (new Guna2ResizeForm { TargetControl = panel })
             {
+                form.FormBorderStyle = FormBorderStyle.None;
+                // The handle's own right edge lies inside the form.
+                Drag(panel, new Point(99, 25), 30, 0);
+                Assert.Equal(300, form.Width);
+                panel.Left = form.Width - panel.Width;
                 Drag(panel, new Point(50, 25), 30, 0);
                 Assert.Equal(300, form.Width);
                 Drag(panel, new Point(99, 25), 30, 0);

@@ -6,18 +6,18 @@ using System.Windows.Forms;
 namespace Nature.UI.Controls
 {
     /// <summary>
-    /// Resizes the form of its target control when the target is pressed at one of its edges and
-    /// dragged. The work is done by ClassU2; this component only registers the target and hands on
-    /// the settings.
+    /// Resizes the form of its target control when the target is pressed at one of the form's
+    /// edges and dragged. The work is done by ClassU2; this component only registers the target
+    /// and hands on the settings.
     /// </summary>
-    [Description("Resizes a form by dragging the edges of a control on it.")]
+    [Description("Resizes a form by dragging its edges where a control on it meets them.")]
     [ToolboxItem(true)]
     public class Guna2ResizeForm : Component
     {
         private readonly ClassU2 resizeHandler = new ClassU2();
         private Control targetControl;
 
-        [Description("The control whose edges resize its form.")]
+        [Description("The control that takes the presses on its form's edges.")]
         [DefaultValue(null)]
         public Control TargetControl
         {
@@ -42,11 +42,11 @@ namespace Nature.UI.Controls
 
         private void OnTargetHandleCreated(object sender, EventArgs e) => resizeHandler.AddControlForControl(targetControl, targetControl.FindForm());
 
-        [Description("If false, the target's edges resize nothing.")]
+        [Description("If false, the form's edges resize nothing.")]
         [DefaultValue(true)]
         public bool ResizeForm { get => resizeHandler.ResizeForm; set => resizeHandler.ResizeForm = value; }
 
-        [Description("Which edges and corners of the target resize the form.")]
+        [Description("Which edges and corners of the form can be dragged.")]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public ClassU2.CustomEdgeConfig CustomEdgeConfig => resizeHandler.DefaultCustomEdgeConfig;
 

@@ -533,9 +533,9 @@ namespace Nature.UI.Suite
                 }
                 if (e.Button == MouseButtons.Left)
                 {
-                    // The edge is hit-tested against the handle's own bounds, while the cursor and
-                    // the resize use the container.
-                    edgeType = GetEdgeType(control, U2.DefaultCustomEdgeConfig);
+                    // The edge is hit-tested against the container's bounds, the same as the
+                    // cursor and the resize.
+                    edgeType = GetEdgeType(ContainerControl, U2.DefaultCustomEdgeConfig);
                     if (edgeType != EdgeType.Middle)
                     {
                         size01 = ContainerControl.Size;
