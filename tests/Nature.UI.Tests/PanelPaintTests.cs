@@ -38,7 +38,13 @@ namespace Nature.UI.Tests
         public void RoundedPanelFillsItsMiddleButNotItsCorner()
         {
             using (var panel = new Guna2Panel { Size = new Size(100, 60), BorderRadius = 20, FillColor = Color.Red, BorderColor = Color.Blue, BorderThickness = 2, BackColor = Color.White })
+            {
                 AssertRoundedLook(panel);
+                // Auto rounding on and off again brings back the radius set by hand.
+                panel.AutoRoundedCorners = true;
+                panel.AutoRoundedCorners = false;
+                Assert.Equal(20, panel.BorderRadius);
+            }
         }
 
         [Fact]

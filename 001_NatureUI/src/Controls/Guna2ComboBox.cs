@@ -103,10 +103,10 @@ namespace Nature.UI.Controls
             }
             set
             {
-                // The private borderRadius copies BorderRadius only when the setter gets false
-                // while the feature is already off. Turning the feature off restores that copy, so
-                // a hand-set radius returns after auto rounding ends.
-                if (!autoRoundedCorners && !value)
+                // The private borderRadius copies BorderRadius whenever the setter runs while the
+                // feature is off. Turning the feature off restores that copy, so a hand-set radius
+                // returns after auto rounding ends.
+                if (!autoRoundedCorners)
                 {
                     borderRadius = BorderRadius;
                 }

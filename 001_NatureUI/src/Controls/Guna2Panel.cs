@@ -34,10 +34,9 @@ namespace Nature.UI.Controls
             get => autoRoundedCorners;
             set
             {
-                // A radius is recorded only when false is assigned while the flag is already
-                // false. Switching from true to false restores the last recorded radius, or 0 if
-                // none was recorded.
-                if (autoRoundedCorners == false && value == false) borderRadius2 = BorderRadius;
+                // The radius is recorded whenever the property is set while the flag is false.
+                // Switching from true to false restores the last recorded radius.
+                if (autoRoundedCorners == false) borderRadius2 = BorderRadius;
                 autoRoundedCorners = value;
                 if (autoRoundedCorners) SetAutoRoundedCorners(); else BorderRadius = borderRadius2;
             }

@@ -45,7 +45,7 @@ namespace Nature.UI.Controls
             get => autoRoundedCorners;
             set
             {
-                if (autoRoundedCorners == false && value == false) borderRadius2 = BorderRadius;
+                if (autoRoundedCorners == false) borderRadius2 = BorderRadius;
                 autoRoundedCorners = value;
                 if (autoRoundedCorners) SetAutoRoundedCorners(); else BorderRadius = borderRadius2;
             }
