@@ -11,94 +11,94 @@ namespace Nature.UI.Suite {
     internal class DragContext : IDisposable {
         public DragMode currentDragMode;
         public bool DragForm { get; set; } = true;
-        internal ClassU1 dragHandler = new ClassU1();
+        internal DragHandler dragHandler = new DragHandler();
 
         /// <summary>
         /// The dock flag comes from the caller, while transparent dragging starts switched on with
         /// a start value of 0.9 until the properties change them.
         /// </summary>
         public DragContext(bool dock) {
-            dragHandler.U1C1.DockSettings.Property01 = 0;
-            dragHandler.U1C1.DockSettings.Flag01 = dock;
-            dragHandler.U1C1.MoveStartOpacity = 0.9d;
-            dragHandler.U1C1.UseMoveOpacity = true;
+            dragHandler.MoveSettings.DockSettings.IndicatorBorderWidth = 0;
+            dragHandler.MoveSettings.DockSettings.Enabled = dock;
+            dragHandler.MoveSettings.MoveStartOpacity = 0.9d;
+            dragHandler.MoveSettings.UseMoveOpacity = true;
         }
 
         public DragOrientation DragOrientation {
-            get { return ConvertOrientation(dragHandler.enum01); }
-            set { dragHandler.enum01 = ConvertOrientation(value); }
+            get { return ConvertOrientation(dragHandler.Axis); }
+            set { dragHandler.Axis = ConvertOrientation(value); }
         }
 
         /// <summary>
-        /// Only EnumValue2 and EnumValue3 have their own direction; every other handler value reads
+        /// Only Horizontal and Vertical have their own direction; every other handler value reads
         /// as Both.
         /// </summary>
-        private DragOrientation ConvertOrientation(EnumUnknown01 orientation) {
-            if (orientation == EnumUnknown01.EnumValue2)
+        private DragOrientation ConvertOrientation(DragAxis orientation) {
+            if (orientation == DragAxis.Horizontal)
                 return DragOrientation.Horizontal;
-            return orientation != EnumUnknown01.EnumValue3
+            return orientation != DragAxis.Vertical
                 ? DragOrientation.Both
                 : DragOrientation.Vertical;
         }
 
         /// <summary>
-        /// Both, and any value not listed, maps to EnumValue1, which the reverse conversion reads
+        /// Both, and any value not listed, maps to Both, which the reverse conversion reads
         /// back as Both.
         /// </summary>
-        private EnumUnknown01 ConvertOrientation(DragOrientation orientation) {
+        private DragAxis ConvertOrientation(DragOrientation orientation) {
             switch (orientation) {
                 case DragOrientation.Horizontal:
-                    return EnumUnknown01.EnumValue2;
+                    return DragAxis.Horizontal;
                 case DragOrientation.Vertical:
-                    return EnumUnknown01.EnumValue3;
+                    return DragAxis.Vertical;
                 default:
-                    return EnumUnknown01.EnumValue1;
+                    return DragAxis.Both;
             }
         }
 
         public DragMode DragMode {
-            get { return dragHandler.enum03 == EnumUnknown03.EnumValue0 ? DragMode.Form : DragMode.Control; }
+            get { return dragHandler.TargetKind == DragTargetKind.Form ? DragMode.Form : DragMode.Control; }
             set {
                 // The setter compares against the cached field, not the getter, so assigning the
                 // value that field already holds writes nothing to the handler.
                 if (value != currentDragMode) {
                     currentDragMode = value;
                     if (currentDragMode == DragMode.Form)
-                        dragHandler.enum03 = EnumUnknown03.EnumValue0;
+                        dragHandler.TargetKind = DragTargetKind.Form;
                     else
-                        dragHandler.enum03 = EnumUnknown03.EnumValue2;
+                        dragHandler.TargetKind = DragTargetKind.Control;
                 }
             }
         }
 
         public bool UseTransparentDrag {
-            get { return dragHandler.U1C1.UseMoveOpacity; }
-            set { dragHandler.U1C1.UseMoveOpacity = value; }
+            get { return dragHandler.MoveSettings.UseMoveOpacity; }
+            set { dragHandler.MoveSettings.UseMoveOpacity = value; }
         }
 
         public double DragStartTransparencyValue {
-            get { return dragHandler.U1C1.MoveStartOpacity; }
-            set { dragHandler.U1C1.MoveStartOpacity = value; }
+            get { return dragHandler.MoveSettings.MoveStartOpacity; }
+            set { dragHandler.MoveSettings.MoveStartOpacity = value; }
         }
 
         public double DragEndTransparencyValue {
-            get { return dragHandler.U1C1.MoveEndOpacity; }
-            set { dragHandler.U1C1.MoveEndOpacity = value; }
+            get { return dragHandler.MoveSettings.MoveEndOpacity; }
+            set { dragHandler.MoveSettings.MoveEndOpacity = value; }
         }
 
         public bool DockForm {
-            get { return dragHandler.U1C1.DockSettings.Flag01; }
-            set { dragHandler.U1C1.DockSettings.Flag01 = value; }
+            get { return dragHandler.MoveSettings.DockSettings.Enabled; }
+            set { dragHandler.MoveSettings.DockSettings.Enabled = value; }
         }
 
         public Color DockIndicatorColor {
-            get { return dragHandler.U1C1.DockSettings.DockingIndicatorsColor; }
-            set { dragHandler.U1C1.DockSettings.DockingIndicatorsColor = value; }
+            get { return dragHandler.MoveSettings.DockSettings.DockingIndicatorsColor; }
+            set { dragHandler.MoveSettings.DockSettings.DockingIndicatorsColor = value; }
         }
 
         public double DockIndicatorTransparencyValue {
-            get { return dragHandler.U1C1.DockSettings.DockingIndicatorsOpacity; }
-            set { dragHandler.U1C1.DockSettings.DockingIndicatorsOpacity = value; }
+            get { return dragHandler.MoveSettings.DockSettings.DockingIndicatorsOpacity; }
+            set { dragHandler.MoveSettings.DockSettings.DockingIndicatorsOpacity = value; }
         }
 
         public Form OwnerForm { get; set; }

@@ -3,10 +3,10 @@ namespace Nature.UI.Enums
     /// <summary>
     /// What a drag handler moves.
     /// </summary>
-    internal enum EnumUnknown03
+    internal enum DragTargetKind
     {
-        EnumValue0,
+        Form,
         EnumValue1,
-        EnumValue2
+        Control
     }
 }

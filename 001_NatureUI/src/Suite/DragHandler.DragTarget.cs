@@ -4,20 +4,20 @@ using System.Drawing;
 using System.Windows.Forms;
 namespace Nature.UI.Suite
 {
-        internal partial class ClassU1
+        internal partial class DragHandler
         {
             /// <summary>
             /// Listens to one control's mouse events and drags either that control or its form,
             /// reporting begin, move and end to the owner's dock settings.
             /// </summary>
-            internal class ClassU1C3 : IDisposable
+            internal class DragTarget : IDisposable
             {
-                public ClassU1C3(ClassU1 parent)
+                public DragTarget(DragHandler parent)
                 {
                     this.Owner = parent;
                 }
 
-                public ClassU1 Owner { get; internal set; }
+                public DragHandler Owner { get; internal set; }
 
                 public Control TargetOrParent { get; internal set; }
 
@@ -52,7 +52,7 @@ namespace Nature.UI.Suite
                 {
                     if (e.Button == MouseButtons.Left)
                     {
-                        if (this.Owner.enum03 == EnumUnknown03.EnumValue0)
+                        if (this.Owner.TargetKind == DragTargetKind.Form)
                         {
                             this.TargetOrParent = this.targetControl.FindForm();
                         }
@@ -62,8 +62,8 @@ namespace Nature.UI.Suite
                         }
                         // Both flags are reset before the edge test, so an early return leaves no
                         // drag in progress.
-                        this.flag3 = false;
-                        this.flag2 = false;
+                        this.restoreMaximized = false;
+                        this.dragging = false;
                         // A press in an edge region that ClassU2 reports as anything other than
                         // Middle starts no move.
                         if (ClassU2.GetEdgeType(this.TargetOrParent, this.customEdgeConfig) != EdgeType.Middle)
@@ -75,53 +75,53 @@ namespace Nature.UI.Suite
                         {
                             // This form is already being dragged from another handler, so this
                             // press is ignored.
-                            if (ClassU1.form == form)
+                            if (DragHandler.draggedForm == form)
                             {
                                 return;
                             }
-                            ClassU1.form = form;
+                            DragHandler.draggedForm = form;
                             if (form.WindowState == FormWindowState.Maximized)
                             {
                                 // A maximized form is restored only on the first real move, so a
                                 // click without dragging leaves it maximized.
-                                this.flag3 = true;
+                                this.restoreMaximized = true;
                             }
                         }
                         // Offset of the cursor from the target's top-left, kept for the whole
                         // drag. Cursor (500,300) and form at (400,250) give (100,50); moving the
                         // cursor to (620,330) then puts the form at (520,280).
-                        this.point1 = new Point(Control.MousePosition.X - this.TargetOrParent.Left, Control.MousePosition.Y - this.TargetOrParent.Top);
-                        this.flag2 = true;
+                        this.grabOffset = new Point(Control.MousePosition.X - this.TargetOrParent.Left, Control.MousePosition.Y - this.TargetOrParent.Top);
+                        this.dragging = true;
                         this.OnMoveBegin();
                     }
                 }
 
                 private void OnMouseMove(object sender, MouseEventArgs e)
                 {
-                    if (this.flag2)
+                    if (this.dragging)
                     {
                         if (this.TargetOrParent == null)
                         {
                             return;
                         }
-                        if (this.flag3)
+                        if (this.restoreMaximized)
                         {
                             Form form = this.TargetOrParent as Form;
                             if (form != null && form.WindowState == FormWindowState.Maximized)
                             {
                                 form.WindowState = FormWindowState.Normal;
                             }
-                            this.flag3 = false;
+                            this.restoreMaximized = false;
                         }
-                        // enum01 decides which axes follow the cursor; the offset keeps the grab
+                        // Axis decides which axes follow the cursor; the offset keeps the grab
                         // point under the pointer.
-                        if (this.Owner.enum01 == EnumUnknown01.EnumValue3 | this.Owner.enum01 == EnumUnknown01.EnumValue1)
+                        if (this.Owner.Axis == DragAxis.Vertical | this.Owner.Axis == DragAxis.Both)
                         {
-                            this.TargetOrParent.Top = Control.MousePosition.Y - this.point1.Y;
+                            this.TargetOrParent.Top = Control.MousePosition.Y - this.grabOffset.Y;
                         }
-                        if (this.Owner.enum01 == EnumUnknown01.EnumValue2 | this.Owner.enum01 == EnumUnknown01.EnumValue1)
+                        if (this.Owner.Axis == DragAxis.Horizontal | this.Owner.Axis == DragAxis.Both)
                         {
-                            this.TargetOrParent.Left = Control.MousePosition.X - this.point1.X;
+                            this.TargetOrParent.Left = Control.MousePosition.X - this.grabOffset.X;
                         }
                         this.OnMove();
                     }
@@ -129,13 +129,13 @@ namespace Nature.UI.Suite
 
                 private void OnMouseUp(object sender, MouseEventArgs e)
                 {
-                    if (this.flag2)
+                    if (this.dragging)
                     {
-                        this.flag2 = false;
+                        this.dragging = false;
                         this.OnMoveEnd();
                         // Cleared after OnMoveEnd, so the form can be dragged again on the next
                         // press.
-                        ClassU1.form = null;
+                        DragHandler.draggedForm = null;
                     }
                 }
 
@@ -146,13 +146,13 @@ namespace Nature.UI.Suite
                     {
                         // Opacity is written only when it differs, avoiding a property set on
                         // every mouse move.
-                        if (this.Owner.U1C1.UseMoveOpacity && form.Opacity != this.Owner.U1C1.MoveStartOpacity)
+                        if (this.Owner.MoveSettings.UseMoveOpacity && form.Opacity != this.Owner.MoveSettings.MoveStartOpacity)
                         {
-                            form.Opacity = this.Owner.U1C1.MoveStartOpacity;
+                            form.Opacity = this.Owner.MoveSettings.MoveStartOpacity;
                         }
-                        if (this.Owner.U1C1.DockSettings.Flag01)
+                        if (this.Owner.MoveSettings.DockSettings.Enabled)
                         {
-                            this.Owner.U1C1.DockSettings.u1c2.UpdateMove(this);
+                            this.Owner.MoveSettings.DockSettings.docker.UpdateMove(this);
                         }
                     }
                 }
@@ -162,10 +162,10 @@ namespace Nature.UI.Suite
                     Form form = this.TargetOrParent as Form;
                     if (form != null)
                     {
-                        if (this.Owner.U1C1.DockSettings.Flag01)
+                        if (this.Owner.MoveSettings.DockSettings.Enabled)
                         {
-                            this.Owner.U1C1.DockSettings.u1c2.Form = form;
-                            this.Owner.U1C1.DockSettings.u1c2.BeginMove(this);
+                            this.Owner.MoveSettings.DockSettings.docker.Form = form;
+                            this.Owner.MoveSettings.DockSettings.docker.BeginMove(this);
                             return;
                         }
                     }
@@ -173,7 +173,7 @@ namespace Nature.UI.Suite
                     {
                         // A non-form target detaches the dock settings from any earlier form, so
                         // that form's Resize events stop updating the cache.
-                        this.Owner.U1C1.DockSettings.u1c2.Form = null;
+                        this.Owner.MoveSettings.DockSettings.docker.Form = null;
                     }
                 }
 
@@ -182,13 +182,13 @@ namespace Nature.UI.Suite
                     Form form = this.TargetOrParent as Form;
                     if (form != null)
                     {
-                        if (this.Owner.U1C1.UseMoveOpacity)
+                        if (this.Owner.MoveSettings.UseMoveOpacity)
                         {
-                            form.Opacity = this.Owner.U1C1.MoveEndOpacity;
+                            form.Opacity = this.Owner.MoveSettings.MoveEndOpacity;
                         }
-                        if (this.Owner.U1C1.DockSettings.Flag01)
+                        if (this.Owner.MoveSettings.DockSettings.Enabled)
                         {
-                            this.Owner.U1C1.DockSettings.u1c2.EndMove(this);
+                            this.Owner.MoveSettings.DockSettings.docker.EndMove(this);
                         }
                     }
                 }
@@ -223,11 +223,11 @@ namespace Nature.UI.Suite
                 }
 
                 private bool hasControlFlag;
-                private bool flag2;
-                private Point point1;
+                private bool dragging;
+                private Point grabOffset;
                 private ClassU2.CustomEdgeConfig customEdgeConfig = new ClassU2.CustomEdgeConfig();
                 private Control targetControl;
-                private bool flag3;
+                private bool restoreMaximized;
             }
     }
 }

@@ -8,17 +8,17 @@ using System.Security.Cryptography;
 using System.Windows.Forms;
 namespace Nature.UI.Suite
 {
-    internal partial class ClassU1 : IDisposable
+    internal partial class DragHandler : IDisposable
     {
             /// <summary>
-            /// Shown as an expandable node in a property grid. Every property except Flag01
-            /// forwards to the shared ClassU1C2, so the designer edits the object that does the
+            /// Shown as an expandable node in a property grid. Every property except Enabled
+            /// forwards to the shared FormDocker, so the designer edits the object that does the
             /// docking.
             /// </summary>
             [TypeConverter(typeof(ExpandableObjectConverter))]
-            public class U1C4
+            public class DockOptions
             {
-                internal ClassU1C2 u1c2 = new ClassU1C2();
+                internal FormDocker docker = new FormDocker();
 
                 public override string ToString()
                 {
@@ -26,86 +26,86 @@ namespace Nature.UI.Suite
                 }
 
                 [DefaultValue(false)]
-                public bool Flag01
+                public bool Enabled
                 {
                     get;
                     set;
                 }
 
                 [DefaultValue(typeof(Color), "DodgerBlue")]
-                public Color Color01 { get { return u1c2.color1; } set { u1c2.color1 = value; } }
+                public Color IndicatorBorderColor { get { return docker.IndicatorBorderColor; } set { docker.IndicatorBorderColor = value; } }
 
                 [DefaultValue(2)]
-                public int Property01 { get { return u1c2.IntField2; } set { u1c2.IntField2 = value; } }
+                public int IndicatorBorderWidth { get { return docker.IndicatorBorderWidth; } set { docker.IndicatorBorderWidth = value; } }
 
                 [Description("Gets or sets a value indicating whether the docking indicators will be used on the parent form.")]
                 [Category("Dock Form")]
                 [DefaultValue(true)]
-            public bool UseDockingIndicatorsOnParentForm { get { return u1c2.UseDockingIndicatorsOnParentForm; } set { u1c2.UseDockingIndicatorsOnParentForm = value; } }
+            public bool UseDockingIndicatorsOnParentForm { get { return docker.UseDockingIndicatorsOnParentForm; } set { docker.UseDockingIndicatorsOnParentForm = value; } }
 
                 [Category("Dock Form")]
                 [Description("Gets or sets the color of the docking indicators.")]
                 [DefaultValue(typeof(Color), "White")]
-                public Color DockingIndicatorsColor { get { return u1c2.DockingIndicatorsColor; } set { u1c2.DockingIndicatorsColor = value; } }
+                public Color DockingIndicatorsColor { get { return docker.DockingIndicatorsColor; } set { docker.DockingIndicatorsColor = value; } }
 
                 [Description("Gets or sets the opacity or transparency of the docking indicators.")]
                 [DefaultValue(0.6)]
                 [TypeConverter(typeof(OpacityConverter))]
                 [Category("Dock Form")]
-                public double DockingIndicatorsOpacity { get { return u1c2.DockingIndicatorsOpacity; } set { u1c2.DockingIndicatorsOpacity = value; } }
+                public double DockingIndicatorsOpacity { get { return docker.DockingIndicatorsOpacity; } set { docker.DockingIndicatorsOpacity = value; } }
         }
 
             /// <summary>
             /// Tracks one form while it is dragged, previews the snap rectangle in a shared overlay
-            /// window and applies the snap on release. The size to restore is kept both in size3
-            /// and in the static per-control cache dict2.
+            /// window and applies the snap on release. The size to restore is kept both in restoreSize
+            /// and in the static per-control cache dockStates.
             /// </summary>
-            internal class ClassU1C2 : IDisposable
+            internal class FormDocker : IDisposable
             {
 
                 [DefaultValue(typeof(Control), "")]
-                internal static ClassU1S01 GetFromCache(Control control)
+                internal static DockState GetFromCache(Control control)
                 {
-                    if (dict2.ContainsKey(control))
+                    if (dockStates.ContainsKey(control))
                     {
-                        return dict2[control];
+                        return dockStates[control];
                     }
-                    return ClassU1S01.CS_U1S01;
+                    return DockState.Empty;
                 }
 
                 internal static void UpdateCache(Control control, Size size)
                 {
-                    // ClassU1S01 is a struct, so s is a copy. Only the write back into dict2 makes
+                    // DockState is a struct, so s is a copy. Only the write back into dockStates makes
                     // the change stick.
-                    ClassU1S01 s = dict2.ContainsKey(control) ? dict2[control] : ClassU1S01.CS_U1S01;
-                    // A fresh entry (no size and EnumValue5) is rebuilt with EnumValue5 set
+                    DockState s = dockStates.ContainsKey(control) ? dockStates[control] : DockState.Empty;
+                    // A fresh entry (no size and no snap) is rebuilt with None set
                     // explicitly before the size is stored.
-                    if (s.Property01)
+                    if (s.IsFresh)
                     {
-                        s = new ClassU1S01
+                        s = new DockState
                         {
-                            size1 = size,
-                            enum02 = EnumUnknown02.EnumValue5
+                            RestoreSize = size,
+                            Zone = SnapZone.None
                         };
                     }
-                    s.size1 = size;
-                    dict2[control] = s;
+                    s.RestoreSize = size;
+                    dockStates[control] = s;
                 }
 
-                internal static void UpdateCache(Control control, EnumUnknown02 enumType)
+                internal static void UpdateCache(Control control, SnapZone enumType)
                 {
                     // Same copy-and-store rule as the Size overload; only the snap state changes
                     // here.
-                    ClassU1S01 s = dict2.ContainsKey(control) ? dict2[control] : ClassU1S01.CS_U1S01;
-                    if (s.Property01)
+                    DockState s = dockStates.ContainsKey(control) ? dockStates[control] : DockState.Empty;
+                    if (s.IsFresh)
                     {
-                        s = new ClassU1S01
+                        s = new DockState
                         {
-                            enum02 = EnumUnknown02.EnumValue5
+                            Zone = SnapZone.None
                         };
                     }
-                    s.enum02 = enumType;
-                    dict2[control] = s;
+                    s.Zone = enumType;
+                    dockStates[control] = s;
                 }
 
                 [DefaultValue(typeof(Form), "")]
@@ -166,7 +166,7 @@ namespace Nature.UI.Suite
                 }
 
                 /// <summary>
-                /// Detaches from the form and drops its dict2 entry, so a later drag of that form
+                /// Detaches from the form and drops its dockStates entry, so a later drag of that form
                 /// starts from an empty cache.
                 /// </summary>
                 public void Dispose()
@@ -178,9 +178,9 @@ namespace Nature.UI.Suite
                             this.form.Resize -= this.OnFormResize;
                             this.form.Disposed -= this.OnFormDisposed;
                         }
-                        if (this.form != null && dict2.ContainsKey(this.form))
+                        if (this.form != null && dockStates.ContainsKey(this.form))
                         {
-                            dict2.Remove(this.form);
+                            dockStates.Remove(this.form);
                         }
                         this.form = null;
                     }
@@ -191,10 +191,10 @@ namespace Nature.UI.Suite
 
                 /// <summary>
                 /// Hit tests the cursor against the full screen Bounds with a 50 px margin. For
-                /// Bounds (0,0,1920,1080): row 0 with x &lt; 50 gives EnumValue7, row 0 with x &gt;
-                /// 1870 gives EnumValue8, and the rest of row 0 gives EnumValue3.
+                /// Bounds (0,0,1920,1080): row 0 with x &lt; 50 gives TopLeft, row 0 with x &gt;
+                /// 1870 gives TopRight, and the rest of row 0 gives Maximized.
                 /// </summary>
-                private EnumUnknown02 GetTargetEnumType(Form form, EnumUnknown02 enumType)
+                private SnapZone GetTargetEnumType(Form form, SnapZone enumType)
                 {
                     if (form.WindowState == FormWindowState.Maximized)
                     {
@@ -202,72 +202,72 @@ namespace Nature.UI.Suite
                     }
                     if (form == null)
                     {
-                        return EnumUnknown02.EnumValue5;
+                        return SnapZone.None;
                     }
                     Screen sc = Screen.FromPoint(Cursor.Position);
-                    int num = Cursor.Position.X;
-                    int num2 = Cursor.Position.Y;
+                    int cursorX = Cursor.Position.X;
+                    int cursorY = Cursor.Position.Y;
                     int padding = 50;
                     int x = sc.Bounds.X;
                     int y = sc.Bounds.Y;
                     int height = sc.Bounds.Height;
                     int width = sc.Bounds.Width;
-                    EnumUnknown02 result;
+                    SnapZone result;
                     // Anywhere on the top row, or with y > 1030 (the last 50 px), starts as
-                    // EnumValue3. Everywhere else starts as EnumValue5, and the corner checks
+                    // Maximized. Everywhere else starts as None, and the corner checks
                     // below may override either.
-                    if (num2 != y && num2 < height + y && num2 <= height + y - padding)
+                    if (cursorY != y && cursorY < height + y && cursorY <= height + y - padding)
                     {
-                        result = EnumUnknown02.EnumValue5;
+                        result = SnapZone.None;
                     }
                     else
                     {
-                        result = EnumUnknown02.EnumValue3;
+                        result = SnapZone.Maximized;
                     }
-                    if (num2 == y)
+                    if (cursorY == y)
                     {
-                        if (num < x + padding)
+                        if (cursorX < x + padding)
                         {
-                            result = EnumUnknown02.EnumValue7;
+                            result = SnapZone.TopLeft;
                         }
-                        else if (num > width - padding + x)
+                        else if (cursorX > width - padding + x)
                         {
-                            result = EnumUnknown02.EnumValue8;
-                        }
-                    }
-                    else if (num2 < y + padding)
-                    {
-                        if (num == x)
-                        {
-                            result = EnumUnknown02.EnumValue7;
-                        }
-                        else if (num > width - padding + x)
-                        {
-                            result = EnumUnknown02.EnumValue8;
+                            result = SnapZone.TopRight;
                         }
                     }
-                    else if (num2 > height + y - padding)
+                    else if (cursorY < y + padding)
                     {
-                        if (num < x + padding)
+                        if (cursorX == x)
                         {
-                            result = EnumUnknown02.EnumValue1;
+                            result = SnapZone.TopLeft;
                         }
-                        else if (num > width - padding + x)
+                        else if (cursorX > width - padding + x)
                         {
-                            result = EnumUnknown02.EnumValue2;
+                            result = SnapZone.TopRight;
+                        }
+                    }
+                    else if (cursorY > height + y - padding)
+                    {
+                        if (cursorX < x + padding)
+                        {
+                            result = SnapZone.BottomLeft;
+                        }
+                        else if (cursorX > width - padding + x)
+                        {
+                            result = SnapZone.BottomRight;
                         }
                     }
                     // Half-screen snaps need the cursor below the top margin and on the very first
                     // or last pixel column, e.g. x == 0 or x == 1919.
-                    if (result == EnumUnknown02.EnumValue5 && num2 > y + padding)
+                    if (result == SnapZone.None && cursorY > y + padding)
                     {
-                        if (num == x)
+                        if (cursorX == x)
                         {
-                            result = EnumUnknown02.EnumValue4;
+                            result = SnapZone.LeftHalf;
                         }
-                        if (num == width + x - 1)
+                        if (cursorX == width + x - 1)
                         {
-                            result = EnumUnknown02.EnumValue6;
+                            result = SnapZone.RightHalf;
                         }
                     }
                     return result;
@@ -276,58 +276,58 @@ namespace Nature.UI.Suite
                 /// <summary>
                 /// Maps a snap state to a rectangle in the WorkingArea of the screen under the
                 /// cursor, which excludes the taskbar even though hit testing used Bounds. For
-                /// WorkingArea (0,0,1920,1040): EnumValue2 gives location (960,520) and size
-                /// 960x520; EnumValue4 gives (0,0) and 960x1040. Odd sizes lose a pixel to integer
+                /// WorkingArea (0,0,1920,1040): BottomRight gives location (960,520) and size
+                /// 960x520; LeftHalf gives (0,0) and 960x1040. Odd sizes lose a pixel to integer
                 /// division.
                 /// </summary>
-                private Rectangle GetRect(EnumUnknown02 enumType)
+                private Rectangle GetRect(SnapZone enumType)
                 {
                     Screen screen = Screen.FromPoint(Cursor.Position);
                     int x = screen.WorkingArea.X;
                     int y = screen.WorkingArea.Y;
                     int height = screen.WorkingArea.Height;
                     int width = screen.WorkingArea.Width;
-                    Point empty = Point.Empty;
-                    Size empty2 = Size.Empty;
+                    Point location = Point.Empty;
+                    Size size = Size.Empty;
                     switch (enumType)
                     {
-                        case EnumUnknown02.EnumValue1:
-                            empty = new Point(x, y + height / 2);
-                            empty2 = new Size(width / 2, height / 2);
+                        case SnapZone.BottomLeft:
+                            location = new Point(x, y + height / 2);
+                            size = new Size(width / 2, height / 2);
                             break;
-                        case EnumUnknown02.EnumValue2:
-                            empty = new Point(x + width / 2, y + height / 2);
-                            empty2 = new Size(width / 2, height / 2);
+                        case SnapZone.BottomRight:
+                            location = new Point(x + width / 2, y + height / 2);
+                            size = new Size(width / 2, height / 2);
                             break;
-                        case EnumUnknown02.EnumValue3:
-                            empty = new Point(x, y);
-                            empty2 = new Size(width, height);
+                        case SnapZone.Maximized:
+                            location = new Point(x, y);
+                            size = new Size(width, height);
                             break;
-                        case EnumUnknown02.EnumValue4:
-                            empty = new Point(x, y);
-                            empty2 = new Size(width / 2, height);
+                        case SnapZone.LeftHalf:
+                            location = new Point(x, y);
+                            size = new Size(width / 2, height);
                             break;
                         // Callers take Rectangle.Empty as no preview and no snap.
-                        case EnumUnknown02.EnumValue5:
+                        case SnapZone.None:
                             return Rectangle.Empty;
-                        case EnumUnknown02.EnumValue6:
-                            empty = new Point(x + width / 2, y);
-                            empty2 = new Size(width / 2, height);
+                        case SnapZone.RightHalf:
+                            location = new Point(x + width / 2, y);
+                            size = new Size(width / 2, height);
                             break;
-                        case EnumUnknown02.EnumValue7:
-                            empty = new Point(x, y);
-                            empty2 = new Size(width / 2, height / 2);
+                        case SnapZone.TopLeft:
+                            location = new Point(x, y);
+                            size = new Size(width / 2, height / 2);
                             break;
-                        case EnumUnknown02.EnumValue8:
-                            empty = new Point(x + width / 2, y);
-                            empty2 = new Size(width / 2, height / 2);
+                        case SnapZone.TopRight:
+                            location = new Point(x + width / 2, y);
+                            size = new Size(width / 2, height / 2);
                             break;
                     }
-                    return new Rectangle(empty, empty2);
+                    return new Rectangle(location, size);
                 }
 
                 /// <summary>
-                /// Records the size only while the cached state is EnumValue5, so resizes caused by
+                /// Records the size only while the cached state is None, so resizes caused by
                 /// a snap do not overwrite the size to restore later.
                 /// </summary>
                 private void OnFormResize(object sender, EventArgs e)
@@ -336,10 +336,10 @@ namespace Nature.UI.Suite
                     {
                         return;
                     }
-                    if (GetFromCache(this.form).enum02 == EnumUnknown02.EnumValue5)
+                    if (GetFromCache(this.form).Zone == SnapZone.None)
                     {
-                        this.size3 = this.form.Size;
-                        UpdateCache(this.form, this.size3);
+                        this.restoreSize = this.form.Size;
+                        UpdateCache(this.form, this.restoreSize);
                     }
                 }
 
@@ -353,29 +353,29 @@ namespace Nature.UI.Suite
                 }
 
                 /// <summary>
-                /// Fills size3 once per ClassU1C2: from the cache if it holds a size, otherwise
+                /// Fills restoreSize once per FormDocker: from the cache if it holds a size, otherwise
                 /// from the current form size, which is then cached.
                 /// </summary>
-                internal void BeginMove(ClassU1C3 u1c3)
+                internal void BeginMove(DragTarget target)
                 {
                     if (this.form == null)
                     {
                         return;
                     }
-                    ClassU1S01 s = GetFromCache(this.form);
-                    if (this.size3.IsEmpty)
+                    DockState s = GetFromCache(this.form);
+                    if (this.restoreSize.IsEmpty)
                     {
-                        if (s.size1.IsEmpty)
+                        if (s.RestoreSize.IsEmpty)
                         {
-                            this.size3 = this.form.Size;
-                            UpdateCache(this.form, this.size3);
+                            this.restoreSize = this.form.Size;
+                            UpdateCache(this.form, this.restoreSize);
                             return;
                         }
-                        this.size3 = s.size1;
+                        this.restoreSize = s.RestoreSize;
                     }
                 }
 
-                internal void UpdateMove(ClassU1C3 u1c3)
+                internal void UpdateMove(DragTarget target)
                 {
                     if (this.form == null)
                     {
@@ -383,12 +383,12 @@ namespace Nature.UI.Suite
                     }
                     // Acts only when the dragged target is this form; moves of child controls are
                     // ignored.
-                    if (u1c3.TargetOrParent == this.form)
+                    if (target.TargetOrParent == this.form)
                     {
-                        this.enum02 = this.GetTargetEnumType(this.form, EnumUnknown02.EnumValue5);
+                        this.Zone = this.GetTargetEnumType(this.form, SnapZone.None);
                         // Leaving a snap zone restores the saved size (or un-minimizes the form)
                         // and hides the preview.
-                        if (this.enum02 == EnumUnknown02.EnumValue5)
+                        if (this.Zone == SnapZone.None)
                         {
                             if (this.form.WindowState == FormWindowState.Minimized)
                             {
@@ -396,7 +396,7 @@ namespace Nature.UI.Suite
                             }
                             else
                             {
-                                this.form.Size = this.size3;
+                                this.form.Size = this.restoreSize;
                             }
                             if (this.UseDockingIndicatorsOnParentForm && borderForm.Visible)
                             {
@@ -406,7 +406,7 @@ namespace Nature.UI.Suite
                         }
                         else if (this.UseDockingIndicatorsOnParentForm)
                         {
-                            Rectangle rect = this.GetRect(this.enum02);
+                            Rectangle rect = this.GetRect(this.Zone);
                             if (rect != Rectangle.Empty)
                             {
                                 borderForm.Opacity = this.dockingIndicatorsOpacity;
@@ -420,8 +420,8 @@ namespace Nature.UI.Suite
                                 {
                                     borderForm.BackColor = this.DockingIndicatorsColor;
                                 }
-                                borderForm.BorderColor = this.color1;
-                                borderForm.BorderWidth = this.IntField2;
+                                borderForm.BorderColor = this.IndicatorBorderColor;
+                                borderForm.BorderWidth = this.IndicatorBorderWidth;
                                 // BoderForm does not repaint on resize by itself. The border is
                                 // drawn from Width and Height, so a size change must invalidate,
                                 // or the old border stays visible.
@@ -447,21 +447,21 @@ namespace Nature.UI.Suite
                 /// <summary>
                 /// Hides the preview and applies the snap chosen by the last UpdateMove.
                 /// </summary>
-                internal void EndMove(ClassU1C3 u1c3)
+                internal void EndMove(DragTarget target)
                 {
                     if (this.form == null)
                     {
                         return;
                     }
                     borderForm.Hide();
-                    Rectangle rect = this.GetRect(this.enum02);
+                    Rectangle rect = this.GetRect(this.Zone);
                     // The new state is cached before Location and Size are set. The Resize those
                     // trigger then sees a snapped state and leaves the stored restore size alone.
-                    UpdateCache(this.form, this.enum02);
+                    UpdateCache(this.form, this.Zone);
                     if (rect != Rectangle.Empty)
                     {
-                        // EnumValue3 maximizes the form rather than sizing it to the working area.
-                        if (this.enum02 == EnumUnknown02.EnumValue3)
+                        // Maximized maximizes the form rather than sizing it to the working area.
+                        if (this.Zone == SnapZone.Maximized)
                         {
                             this.form.WindowState = FormWindowState.Maximized;
                             return;
@@ -471,8 +471,8 @@ namespace Nature.UI.Suite
                     }
                 }
 
-                [DefaultValue(EnumUnknown02.EnumValue5)]
-                public EnumUnknown02 enum02 { get;  private set; } = EnumUnknown02.EnumValue5;
+                [DefaultValue(SnapZone.None)]
+                public SnapZone Zone { get;  private set; } = SnapZone.None;
 
                 [DefaultValue(true)]
                 public bool UseDockingIndicatorsOnParentForm { get; set; } = true;
@@ -481,17 +481,17 @@ namespace Nature.UI.Suite
                 public Color DockingIndicatorsColor { get; set; } = Color.White;
 
                 [DefaultValue(typeof(Color), "DodgerBlue")]
-                public Color color1 { get; set; } = Color.DodgerBlue;
+                public Color IndicatorBorderColor { get; set; } = Color.DodgerBlue;
 
                 [DefaultValue(2)]
-                public int IntField2 { get; set; } = 2;
+                public int IndicatorBorderWidth { get; set; } = 2;
 
 
                 /// <summary>
-                /// Static and keyed by control, so all ClassU1 instances share one snap state and
+                /// Static and keyed by control, so all DragHandler instances share one snap state and
                 /// restore size per form.
                 /// </summary>
-                internal static readonly Dictionary<Control, ClassU1S01> dict2 = new Dictionary<Control, ClassU1S01>();
+                internal static readonly Dictionary<Control, DockState> dockStates = new Dictionary<Control, DockState>();
 
                 /// <summary>
                 /// One overlay window shared by all instances.
@@ -506,29 +506,29 @@ namespace Nature.UI.Suite
                 /// Size to restore when the form leaves a snap zone; Empty until BeginMove or a
                 /// resize fills it.
                 /// </summary>
-                private Size size3 = Size.Empty;
+                private Size restoreSize = Size.Empty;
 
                 /// <summary>
                 /// Per-form cache entry holding the restore size and the last snap state.
                 /// </summary>
-                internal struct ClassU1S01
+                internal struct DockState
                 {
-                    public static readonly ClassU1S01 CS_U1S01;
+                    public static readonly DockState Empty;
 
                     [Browsable(false)]
-                    public bool Property01
+                    public bool IsFresh
                     {
                         get
                         {
-                            // True only for an entry with no size and state EnumValue5, which
+                            // True only for an entry with no size and state None, which
                             // UpdateCache treats as fresh.
-                            return this.size1.IsEmpty ? this.enum02 == EnumUnknown02.EnumValue5 : false;
+                            return this.RestoreSize.IsEmpty ? this.Zone == SnapZone.None : false;
                         }
                     }
 
-                    public Size size1 { get; set; }
+                    public Size RestoreSize { get; set; }
 
-                    public EnumUnknown02 enum02 { get; set; }
+                    public SnapZone Zone { get; set; }
                 }
 
                 internal class BoderForm : System.Windows.Forms.Form
@@ -571,7 +571,7 @@ namespace Nature.UI.Suite
         /// Move settings shown as an expandable node in the property grid.
         /// </summary>
         [TypeConverter(typeof(ExpandableObjectConverter))]
-        public class ClassU1C1
+        public class MoveOptions
         {
             public bool UseMoveOpacity { get; set; }
 
@@ -628,7 +628,7 @@ namespace Nature.UI.Suite
             }
 
             [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
-            public U1C4 DockSettings { get; private set; } = new U1C4();
+            public DockOptions DockSettings { get; private set; } = new DockOptions();
 
             private double moveStartOpacity = 1.0;
 
