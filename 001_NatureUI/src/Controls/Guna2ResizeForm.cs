@@ -7,14 +7,14 @@ namespace Nature.UI.Controls
 {
     /// <summary>
     /// Resizes the form of its target control when the target is pressed at one of the form's
-    /// edges and dragged. The work is done by ClassU2; this component only registers the target
+    /// edges and dragged. The work is done by ResizeHandler; this component only registers the target
     /// and hands on the settings.
     /// </summary>
     [Description("Resizes a form by dragging its edges where a control on it meets them.")]
     [ToolboxItem(true)]
     public class Guna2ResizeForm : Component
     {
-        private readonly ClassU2 resizeHandler = new ClassU2();
+        private readonly ResizeHandler resizeHandler = new ResizeHandler();
         private Control targetControl;
 
         [Description("The control that takes the presses on its form's edges.")]
@@ -48,7 +48,7 @@ namespace Nature.UI.Controls
 
         [Description("Which edges and corners of the form can be dragged.")]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
-        public ClassU2.CustomEdgeConfig CustomEdgeConfig => resizeHandler.DefaultCustomEdgeConfig;
+        public ResizeHandler.CustomEdgeConfig CustomEdgeConfig => resizeHandler.DefaultCustomEdgeConfig;
 
         protected override void Dispose(bool disposing)
         {

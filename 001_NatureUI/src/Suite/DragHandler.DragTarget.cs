@@ -64,9 +64,9 @@ namespace Nature.UI.Suite
                         // drag in progress.
                         this.restoreMaximized = false;
                         this.dragging = false;
-                        // A press in an edge region that ClassU2 reports as anything other than
+                        // A press in an edge region that ResizeHandler reports as anything other than
                         // Middle starts no move.
-                        if (ClassU2.GetEdgeType(this.TargetOrParent, this.customEdgeConfig) != EdgeType.Middle)
+                        if (ResizeHandler.GetEdgeType(this.TargetOrParent, this.customEdgeConfig) != EdgeType.Middle)
                         {
                             return;
                         }
@@ -225,7 +225,7 @@ namespace Nature.UI.Suite
                 private bool hasControlFlag;
                 private bool dragging;
                 private Point grabOffset;
-                private ClassU2.CustomEdgeConfig customEdgeConfig = new ClassU2.CustomEdgeConfig();
+                private ResizeHandler.CustomEdgeConfig customEdgeConfig = new ResizeHandler.CustomEdgeConfig();
                 private Control targetControl;
                 private bool restoreMaximized;
             }

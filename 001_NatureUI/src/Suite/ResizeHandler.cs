@@ -10,9 +10,10 @@ using System.Windows.Forms;
 namespace Nature.UI.Suite
 {
     /// <summary>
-    ///     uc2
+    ///     Resizes a container when one of its registered handles is pressed at the
+    ///     container's edges and dragged.
     /// </summary>
-    public class ClassU2 : IDisposable
+    public class ResizeHandler : IDisposable
     {
         /// <summary>
         ///     Gets or sets a value indicating whether ResizeForm.
@@ -31,19 +32,19 @@ namespace Nature.UI.Suite
         /// Maps each handle control to its resize helper. There is one entry per handle, and
         /// re-adding a handle reuses its entry and only swaps the container.
         /// </summary>
-        internal readonly Dictionary<Control, U2C01> cacheDict = new Dictionary<Control, U2C01>();
+        internal readonly Dictionary<Control, ResizeTarget> cacheDict = new Dictionary<Control, ResizeTarget>();
 
         /// <summary>
-        ///     Initializes a new instance of the <see cref="ClassU2" /> class.
+        ///     Initializes a new instance of the <see cref="ResizeHandler" /> class.
         /// </summary>
         /// <param name="control">The control.</param>
         /// <param name="container">The container.</param>
-        public ClassU2(Control control, Control container) => AddControlForControl(control, container);
+        public ResizeHandler(Control control, Control container) => AddControlForControl(control, container);
 
         /// <summary>
-        ///     Initializes a new instance of the <see cref="ClassU2" /> class.
+        ///     Initializes a new instance of the <see cref="ResizeHandler" /> class.
         /// </summary>
-        public ClassU2()
+        public ResizeHandler()
         {
         }
 
@@ -78,7 +79,7 @@ namespace Nature.UI.Suite
         public void AddControlForControl(Control control, Control container)
         {
             // The existing helper for this handle, or null if it is not registered yet.
-            U2C01 c = !cacheDict.ContainsKey(control) ? null : cacheDict[control];
+            ResizeTarget c = !cacheDict.ContainsKey(control) ? null : cacheDict[control];
             // A null container unregisters the handle: its mouse handlers are detached and its
             // entry is removed. Removing an unknown handle is a no-op.
             if (container == null)
@@ -96,7 +97,7 @@ namespace Nature.UI.Suite
                 {
                     // Assigning Control in the initializer hooks the handle's mouse events, so a
                     // new entry is live as soon as it is stored.
-                    c = new U2C01(this)
+                    c = new ResizeTarget(this)
                     {
                         ContainerControl = container,
                         Control = control
@@ -349,7 +350,7 @@ namespace Nature.UI.Suite
         }
 
         /// <summary>
-        ///     Releases all resources used by this <see cref="ClassU2" />.
+        ///     Releases all resources used by this <see cref="ResizeHandler" />.
         /// </summary>
         public void Dispose()
         {
@@ -357,7 +358,7 @@ namespace Nature.UI.Suite
             {
                 // Every helper is detached before the dictionary is cleared, so no handle still
                 // calls back afterwards. Exceptions are swallowed, so this Dispose never throws.
-                foreach (KeyValuePair<Control, U2C01> kvp in cacheDict)
+                foreach (KeyValuePair<Control, ResizeTarget> kvp in cacheDict)
                 {
                     kvp.Value.Dispose();
                 }
@@ -452,7 +453,7 @@ namespace Nature.UI.Suite
         /// <summary>
         ///     Class Control.
         /// </summary>
-        public class U2C01 : IDisposable
+        public class ResizeTarget : IDisposable
         {
             /// <summary>
             /// True while this helper's handlers are hooked, which keeps Detach from unhooking
@@ -463,29 +464,29 @@ namespace Nature.UI.Suite
             /// True from a left press on an enabled edge until the button is released. While it is
             /// set, moves resize the container instead of updating the cursor.
             /// </summary>
-            private bool flag02;
+            private bool resizing;
 
             /// <summary>
             /// The edge, pointer position and container size are captured at the press, and every
             /// move during the drag is measured against them.
             /// </summary>
             private EdgeType edgeType;
-            private Point point01;
-            private Size size01;
+            private Point startPoint;
+            private Size startSize;
 
             private Control control;
 
             /// <summary>
-            ///     Initializes a new instance of the <see cref="U2C01" /> class.
+            ///     Initializes a new instance of the <see cref="ResizeTarget" /> class.
             /// </summary>
             /// <param name="parent">The parent.</param>
-            public U2C01(ClassU2 parent) => U2 = parent;
+            public ResizeTarget(ResizeHandler parent) => Owner = parent;
 
             /// <summary>
             ///     Gets or sets the parent.
             /// </summary>
             /// <value>The parent.</value>
-            public ClassU2 U2 { get; internal set; }
+            public ResizeHandler Owner { get; internal set; }
 
             /// <summary>
             ///     Gets or sets the container control.
@@ -523,7 +524,7 @@ namespace Nature.UI.Suite
             {
                 // When ResizeForm is false, pressing, dragging and the hover cursor are all off
                 // for every handle of the owner.
-                if (!U2.ResizeForm)
+                if (!Owner.ResizeForm)
                 {
                     return;
                 }
@@ -535,15 +536,15 @@ namespace Nature.UI.Suite
                 {
                     // The edge is hit-tested against the container's bounds, the same as the
                     // cursor and the resize.
-                    edgeType = GetEdgeType(ContainerControl, U2.DefaultCustomEdgeConfig);
+                    edgeType = GetEdgeType(ContainerControl, Owner.DefaultCustomEdgeConfig);
                     if (edgeType != EdgeType.Middle)
                     {
-                        size01 = ContainerControl.Size;
+                        startSize = ContainerControl.Size;
                         // The start point is in container client coordinates, the same space
                         // ResizeControl reads on each move.
-                        point01 = new Point(ContainerControl.PointToClient(Control.MousePosition).X, ContainerControl.PointToClient(Control.MousePosition).Y);
-                        control.Cursor = GetCursor(ContainerControl, Cursors.Default, U2.DefaultCustomEdgeConfig);
-                        flag02 = true;
+                        startPoint = new Point(ContainerControl.PointToClient(Control.MousePosition).X, ContainerControl.PointToClient(Control.MousePosition).Y);
+                        control.Cursor = GetCursor(ContainerControl, Cursors.Default, Owner.DefaultCustomEdgeConfig);
+                        resizing = true;
                         OnResizeBegin();
                     }
                 }
@@ -551,7 +552,7 @@ namespace Nature.UI.Suite
 
             private void OnMouseMove(object sender, MouseEventArgs e)
             {
-                if (!U2.ResizeForm)
+                if (!Owner.ResizeForm)
                 {
                     return;
                 }
@@ -559,30 +560,30 @@ namespace Nature.UI.Suite
                 {
                     return;
                 }
-                if (flag02)
+                if (resizing)
                 {
                     // Runs on every move event. See ResizeControl for why left and top edges are
                     // incremental.
-                    ResizeControl(ContainerControl, ContainerControl.PointToClient(Control.MousePosition), point01, size01, edgeType, U2.DefaultCustomEdgeConfig);
+                    ResizeControl(ContainerControl, ContainerControl.PointToClient(Control.MousePosition), startPoint, startSize, edgeType, Owner.DefaultCustomEdgeConfig);
                     OnResize();
                 }
                 else
                 {
                     // Without a drag, only the hover cursor is updated from the container's edges.
-                    control.Cursor = GetCursor(ContainerControl, Cursors.Default, U2.DefaultCustomEdgeConfig);
+                    control.Cursor = GetCursor(ContainerControl, Cursors.Default, Owner.DefaultCustomEdgeConfig);
                 }
             }
 
             private void OnMouseUp(object sender, MouseEventArgs e)
             {
-                if (!U2.ResizeForm)
+                if (!Owner.ResizeForm)
                 {
                     return;
                 }
                 // Ends the drag wherever the button is released; nothing is resized here.
-                if (flag02)
+                if (resizing)
                 {
-                    flag02 = false;
+                    resizing = false;
                     OnResizeEnd();
                 }
             }
@@ -624,7 +625,7 @@ namespace Nature.UI.Suite
                 }
             }
             /// <summary>
-            ///     Releases all resources used by this <see cref="U2C01" />.
+            ///     Releases all resources used by this <see cref="ResizeTarget" />.
             /// </summary>
             public void Dispose()
             {
