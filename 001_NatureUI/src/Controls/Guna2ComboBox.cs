@@ -40,11 +40,11 @@ namespace Nature.UI.Controls
         bool isAnimated;
         Point textOffset = new Point(0, 0);
         TextBoxStyle textBoxStyle = TextBoxStyle.Default;
-        AnimationManager animationManager1;
-        AnimationManager animationManager2;
+        AnimationManager mouseAnimationManager;
+        AnimationManager focusAnimationManager;
         readonly int wm_ctlcolorlistbox = 308;
         bool isMouseIn;
-        NativeWindow1 cbListBoxNativeWindow;
+        ListBoxNativeWindow cbListBoxNativeWindow;
         Color listBoxBackColor = Color.Empty;
         public Guna2ComboBox()
         {
@@ -455,22 +455,22 @@ namespace Nature.UI.Controls
 
         private void InitAnimationManagers()
         {
-            animationManager1 = new AnimationManager(true)
+            mouseAnimationManager = new AnimationManager(true)
             {
                 Increment = 0.07f,
                 AnimationType = AnimationType.Linear
             };
-            animationManager1.OnAnimationProgress += HandleAnimationProgress1;
+            mouseAnimationManager.OnAnimationProgress += HandleMouseAnimationProgress;
 
-            animationManager2 = new AnimationManager(true)
+            focusAnimationManager = new AnimationManager(true)
             {
                 Increment = 0.07f,
                 AnimationType = AnimationType.Linear
             };
-            animationManager2.OnAnimationProgress += HandleAnimationProgress2;
+            focusAnimationManager.OnAnimationProgress += HandleFocusAnimationProgress;
         }
-        private void HandleAnimationProgress2(object sender) => this.Invalidate();
-        private void HandleAnimationProgress1(object sender) => this.Invalidate();
+        private void HandleFocusAnimationProgress(object sender) => this.Invalidate();
+        private void HandleMouseAnimationProgress(object sender) => this.Invalidate();
 
         //Events
         protected override void OnMouseDown(MouseEventArgs e)
@@ -503,14 +503,14 @@ namespace Nature.UI.Controls
                 if (!isAnimated)
                     Invalidate();
                 else if (!DesignMode)
-                    animationManager1.StartNewAnimation(AnimationDirection.In);
+                    mouseAnimationManager.StartNewAnimation(AnimationDirection.In);
             }
             if (state == MouseState.OUT)
             {
                 if (!isAnimated)
                     Invalidate();
                 else if (!DesignMode)
-                    animationManager1.StartNewAnimation(AnimationDirection.Out);
+                    mouseAnimationManager.StartNewAnimation(AnimationDirection.Out);
 
             }
         }
@@ -522,14 +522,14 @@ namespace Nature.UI.Controls
                 if (!isAnimated)
                     Invalidate();
                 else if (!DesignMode)
-                    animationManager2.StartNewAnimation(AnimationDirection.In);
+                    focusAnimationManager.StartNewAnimation(AnimationDirection.In);
             }
             if (!Focused)
             {
                 if (!isAnimated)
                     Invalidate();
                 else if (!DesignMode)
-                    animationManager2.StartNewAnimation(AnimationDirection.Out);
+                    focusAnimationManager.StartNewAnimation(AnimationDirection.Out);
 
             }
         }
@@ -548,7 +548,7 @@ namespace Nature.UI.Controls
             mouseState = MouseState.OUT;
             // This out animation starts even when Animated is false. StartAnimation below then
             // handles the animated case again.
-            animationManager1.StartNewAnimation(AnimationDirection.Out);
+            mouseAnimationManager.StartNewAnimation(AnimationDirection.Out);
             base.OnMouseLeave(e);
             StartAnimation(mouseState);
         }
@@ -644,7 +644,7 @@ namespace Nature.UI.Controls
             g1.DrawLine(new Pen(arrowColor), new Point(14, 15), new Point(14, 14));
             return finalBmp;
         }
-        private string Textt(string Text)
+        private string TransformText(string Text)
         {
             switch (textTransform)
             {
@@ -685,13 +685,13 @@ namespace Nature.UI.Controls
                     e.Graphics.FillRectangle(new SolidBrush(itemBackColor()), e.Bounds);
                     // Item text starts 10px in and leaves 40px on the right. Any exception while
                     // drawing is swallowed and leaves that item unpainted.
-                    e.Graphics.DrawString(Textt(GetItemText(Items[e.Index])), GetItemFont(), new SolidBrush(itemForeColor()), new Rectangle(10, e.Bounds.Y, e.Bounds.Width - 40, e.Bounds.Height), new StringFormat() { Trimming = StringTrimming.EllipsisPath, FormatFlags = StringFormatFlags.LineLimit, LineAlignment = StringAlignment.Center, Alignment = Helpers.GraphicsHelper.HorToStringAlign(textAlign) });
+                    e.Graphics.DrawString(TransformText(GetItemText(Items[e.Index])), GetItemFont(), new SolidBrush(itemForeColor()), new Rectangle(10, e.Bounds.Y, e.Bounds.Width - 40, e.Bounds.Height), new StringFormat() { Trimming = StringTrimming.EllipsisPath, FormatFlags = StringFormatFlags.LineLimit, LineAlignment = StringAlignment.Center, Alignment = Helpers.GraphicsHelper.HorToStringAlign(textAlign) });
 
                 }
                 else
                 {
                     e.Graphics.FillRectangle(new SolidBrush(selectedItemBackColor()), e.Bounds);
-                    e.Graphics.DrawString(Textt(GetItemText(Items[e.Index])), GetselectedItemFont(), new SolidBrush(selectedItemForeColor()), new Rectangle(10, e.Bounds.Y, e.Bounds.Width - 40, e.Bounds.Height), new StringFormat() { Trimming = StringTrimming.EllipsisPath, FormatFlags = StringFormatFlags.LineLimit, LineAlignment = StringAlignment.Center, Alignment = Helpers.GraphicsHelper.HorToStringAlign(textAlign) });
+                    e.Graphics.DrawString(TransformText(GetItemText(Items[e.Index])), GetselectedItemFont(), new SolidBrush(selectedItemForeColor()), new Rectangle(10, e.Bounds.Y, e.Bounds.Width - 40, e.Bounds.Height), new StringFormat() { Trimming = StringTrimming.EllipsisPath, FormatFlags = StringFormatFlags.LineLimit, LineAlignment = StringAlignment.Center, Alignment = Helpers.GraphicsHelper.HorToStringAlign(textAlign) });
 
                 }
             }
@@ -713,8 +713,8 @@ namespace Nature.UI.Controls
 
                     // Progress runs from 0 to 1 and is scaled to the 0–100 range Interpolate2
                     // takes. For example, 0.35 becomes 35.
-                    mouseAnimationProgress = (int)(animationManager1.GetProgress() * 100);
-                    focusAnimationProgress = (int)(animationManager2.GetProgress() * 100);
+                    mouseAnimationProgress = (int)(mouseAnimationManager.GetProgress() * 100);
+                    focusAnimationProgress = (int)(focusAnimationManager.GetProgress() * 100);
                 }
                 else
                 {
@@ -814,12 +814,12 @@ namespace Nature.UI.Controls
                 // The focus line colour falls back from FocusedState to HoverState and then to
                 // BorderColor.
                 Color focusedColor = (FocusedState.BorderColor != Color.Empty) ? FocusedState.BorderColor : (HoverState.BorderColor == Color.Empty) ? borderColor : HoverState.BorderColor;
-                if (animationManager2.IsAnimating())
+                if (focusAnimationManager.IsAnimating())
                 {
                     // While the focus animation runs, the coloured line grows outward from the
                     // centre over a full-width base line. For example, width 140 at progress 0.5
                     // draws 70px starting at x 35.
-                    int Width = (int)(this.Width * animationManager2.GetProgress());
+                    int Width = (int)(this.Width * focusAnimationManager.GetProgress());
                     int a = Width / 2;
                     int a2 = this.Width / 2;
                     int y = this.Height - borderThickness;
@@ -839,7 +839,7 @@ namespace Nature.UI.Controls
             {
                 // Text starts 6px in, plus TextOffset. Its width leaves 40px on the right for the
                 // arrow.
-                graphics.DrawString(Textt(Text), font, new SolidBrush(foreColor), new Rectangle(textOffset.X + 6, textOffset.Y, Width - 40, Height - 1), new StringFormat() { Trimming = StringTrimming.EllipsisPath, FormatFlags = StringFormatFlags.LineLimit, LineAlignment = StringAlignment.Center, Alignment = Helpers.GraphicsHelper.HorToStringAlign(textAlign) });
+                graphics.DrawString(TransformText(Text), font, new SolidBrush(foreColor), new Rectangle(textOffset.X + 6, textOffset.Y, Width - 40, Height - 1), new StringFormat() { Trimming = StringTrimming.EllipsisPath, FormatFlags = StringFormatFlags.LineLimit, LineAlignment = StringAlignment.Center, Alignment = Helpers.GraphicsHelper.HorToStringAlign(textAlign) });
             }
             //arrow
             listBoxBackColor = borderColorX;
@@ -923,7 +923,7 @@ namespace Nature.UI.Controls
                 // when that window goes away, so a later list is wrapped again.
                 if (cbListBoxNativeWindow == null)
                 {
-                    cbListBoxNativeWindow = new NativeWindow1(m.LParam);
+                    cbListBoxNativeWindow = new ListBoxNativeWindow(m.LParam);
                     // we need to release the handle at the end of the owning comboBox's life time
                     cbListBoxNativeWindow.CBListBoxDestroyedEvent += HandleCBListBoxDestroyed;
                 }
@@ -945,7 +945,7 @@ namespace Nature.UI.Controls
             cbListBoxNativeWindow = null;
         }
 
-        internal class NativeWindow1 : NativeWindow
+        internal class ListBoxNativeWindow : NativeWindow
         {
             #region api_const
 
@@ -1039,7 +1039,7 @@ namespace Nature.UI.Controls
             public Color BackgroundColor { get; set; }
 
             /// <param name="hWndListBox">The ListBox handle of the owning comboBox, ie the listBox associated with it</param>
-            public NativeWindow1(IntPtr hWndListBox)
+            public ListBoxNativeWindow(IntPtr hWndListBox)
             {
                 // This colour is only a starting value. The owner overwrites it on every
                 // WM_CTLCOLORLISTBOX before the frame is painted.

@@ -13,9 +13,9 @@ namespace Nature.UI.Controls
 	[ToolboxItem(true)]
 	public class Guna2ContainerControl : ContainerControl, IControl
 	{
-		private int intField01;
+		private int borderRadius2;
 
-		private bool flag01;
+		private bool autoRoundedCorners;
 
 		private CustomizableEdges customizableEdges;
 
@@ -44,24 +44,24 @@ namespace Nature.UI.Controls
 		{
 			get
 			{
-				return this.flag01;
+				return this.autoRoundedCorners;
 			}
 			set
 			{
-				// Turning auto rounding off restores the radius held in intField01. That field is
+				// Turning auto rounding off restores the radius held in borderRadius2. That field is
 				// refreshed from BorderRadius whenever the property is set while auto rounding is
 				// off.
-				if (!this.flag01)
+				if (!this.autoRoundedCorners)
 				{
-					this.intField01 = this.BorderRadius;
+					this.borderRadius2 = this.BorderRadius;
 				}
-				this.flag01 = value;
-				if (this.flag01)
+				this.autoRoundedCorners = value;
+				if (this.autoRoundedCorners)
 				{
 					this.SetAutoRoundedCorners();
 					return;
 				}
-				this.BorderRadius = this.intField01;
+				this.BorderRadius = this.borderRadius2;
 			}
 		}
 
@@ -267,7 +267,7 @@ namespace Nature.UI.Controls
 
 		private void SetAutoRoundedCorners()
 		{
-			if (!this.flag01)
+			if (!this.autoRoundedCorners)
 			{
 				return;
 			}
@@ -281,7 +281,7 @@ namespace Nature.UI.Controls
 			this.BorderRadius = base.Width / 2 - 1;
 		}
 
-		private void Draw01(Graphics g)
+		private void DrawTransparentBackground(Graphics g)
 		{
 			if (this.useTransparentBackground)
 			{
@@ -325,7 +325,7 @@ namespace Nature.UI.Controls
 		{
 			// Sibling content is drawn over the default background, then OnPaint fills over both.
 			base.OnPaintBackground(e);
-			this.Draw01(e.Graphics);
+			this.DrawTransparentBackground(e.Graphics);
 		}
 
 		protected override void OnPaint(PaintEventArgs e)

@@ -22,7 +22,7 @@ namespace Nature.UI.Controls
         Color tabMenuBackColor = Color.FromArgb(33, 42, 57);
         private Color defaultBackColor = Color.White;
         private Size itemSize;
-        private Size itemSize1;
+        private Size swappedItemSize;
         private Point tabButtonImageOffset;
         private Point tabButtonTextOffset;
         private TabButtonState tabButtonHoverState;
@@ -60,7 +60,7 @@ namespace Nature.UI.Controls
                 if (value == TabAlignment.Bottom | value == TabAlignment.Top)
                     base.ItemSize = itemSize;
                 else
-                    base.ItemSize = itemSize1;
+                    base.ItemSize = swappedItemSize;
             }
         }
 
@@ -75,11 +75,11 @@ namespace Nature.UI.Controls
                 // the left or right, so the swapped pair is kept for those sides. With the default
                 // 180x40 and a vertical menu, base.ItemSize becomes 40x180 and each button still
                 // shows 180 wide by 40 tall.
-                itemSize1 = new Size(value.Height, value.Width);
+                swappedItemSize = new Size(value.Height, value.Width);
                 if (!(Alignment == TabAlignment.Bottom | Alignment == TabAlignment.Top))
                 {
                     if (tabMenuVisible)
-                        base.ItemSize = itemSize1;
+                        base.ItemSize = swappedItemSize;
                 }
                 else
                 {
@@ -199,7 +199,7 @@ namespace Nature.UI.Controls
                     if (Alignment == TabAlignment.Bottom | Alignment == TabAlignment.Top)
                         base.ItemSize = itemSize;
                     else
-                        base.ItemSize = itemSize1;
+                        base.ItemSize = swappedItemSize;
                 }
                 Invalidate();
             }
@@ -424,7 +424,7 @@ namespace Nature.UI.Controls
         }
 
         /// <summary>
-        /// Undoes the swap in itemSize1, so this is always the on-screen height of one button. For
+        /// Undoes the swap in swappedItemSize, so this is always the on-screen height of one button. For
         /// a vertical menu with base.ItemSize 40x180 it returns 40.
         /// </summary>
         int ItemHeight
@@ -505,8 +505,8 @@ namespace Nature.UI.Controls
         private void PaintTabButtonImage(Graphics g, int pageIndex, TabButtonState tabButtonState, Rectangle rect, Image image, Size size)
         {
             g.FillRectangle(new SolidBrush(tabButtonState.FillColor), rect);
-            PaintTabMenuBackground1(g, tabButtonState, rect);
-            PaintTabMenuBackground2(g, tabButtonState, rect);
+            PaintTabInnerBar(g, tabButtonState, rect);
+            PaintTabSeparator(g, tabButtonState, rect);
 
             Helpers.GraphicsHelper.DrawTextImage(g, TabPages[pageIndex].Text, tabButtonState.ForeColor, tabButtonState.Font, TabButtonTextAlign, TabButtonTextRenderingHint, TabButtonTextOffset, image, size, TabButtonImageAlign, TabButtonImageOffset, false, new Padding(0), rect);
         }
@@ -516,7 +516,7 @@ namespace Nature.UI.Controls
         /// horizontal menu and on the bottom edge for a vertical one. BorderColor starts as
         /// Color.Empty, whose alpha is zero, so no line shows until it is set.
         /// </summary>
-        private void PaintTabMenuBackground2(Graphics g, TabButtonState tabButtonState, Rectangle rect)
+        private void PaintTabSeparator(Graphics g, TabButtonState tabButtonState, Rectangle rect)
         {
             switch (TabMenuOrientation)
             {
@@ -539,7 +539,7 @@ namespace Nature.UI.Controls
         /// A 4 px InnerColor bar on the bottom edge for HorizontalTop, the top edge for
         /// HorizontalBottom, the left edge for VerticalLeft and the right edge for VerticalRight.
         /// </summary>
-        private void PaintTabMenuBackground1(Graphics g, TabButtonState tabButtonState, Rectangle rect)
+        private void PaintTabInnerBar(Graphics g, TabButtonState tabButtonState, Rectangle rect)
         {
             switch (TabMenuOrientation)
             {

@@ -35,7 +35,7 @@ namespace Nature.UI.Controls
         DashStyle borderStyle = DashStyle.Solid;
         bool isAnimated;
         readonly TextBoxState hoverState, focusedState, disabledState;
-        readonly AnimationManager animationManager1, animationManager2;
+        readonly AnimationManager mouseAnimationManager, focusAnimationManager;
 
         public Guna2TextBox()
         {
@@ -43,15 +43,15 @@ namespace Nature.UI.Controls
             hoverState = new TextBoxState { Parent = this };
             focusedState = new TextBoxState { Parent = this, BorderColor = Color.FromArgb(94, 148, 255) };
             disabledState = new TextBoxState { Parent = this };
-            // animationManager1 runs the hover blend, animationManager2 the focus blend.
-            animationManager1 = new AnimationManager(true) { Increment = 0.07f, AnimationType = AnimationType.Linear };
-            animationManager1.OnAnimationProgress += HandleAnimationProgress;
-            animationManager2 = new AnimationManager(true) { Increment = 0.07f, AnimationType = AnimationType.Linear };
-            animationManager2.OnAnimationProgress += HandleAnimationProgress;
+            // mouseAnimationManager runs the hover blend, focusAnimationManager the focus blend.
+            mouseAnimationManager = new AnimationManager(true) { Increment = 0.07f, AnimationType = AnimationType.Linear };
+            mouseAnimationManager.OnAnimationProgress += HandleAnimationProgress;
+            focusAnimationManager = new AnimationManager(true) { Increment = 0.07f, AnimationType = AnimationType.Linear };
+            focusAnimationManager.OnAnimationProgress += HandleAnimationProgress;
 
             textBox.TextChanged += (s, e) => OnTextChanged(e);
-            textBox.GotFocus += (s, e) => StartAnimation(animationManager2, true);
-            textBox.LostFocus += (s, e) => StartAnimation(animationManager2, false);
+            textBox.GotFocus += (s, e) => StartAnimation(focusAnimationManager, true);
+            textBox.LostFocus += (s, e) => StartAnimation(focusAnimationManager, false);
             textBox.MouseEnter += (s, e) => UpdateHover();
             textBox.MouseLeave += (s, e) => UpdateHover();
             Controls.Add(textBox);
@@ -224,8 +224,8 @@ namespace Nature.UI.Controls
             int hover = mouseState == MouseState.HOVER && !focused ? 100 : 0, focus = focused ? 100 : 0;
             if (isAnimated && !DesignMode)
             {
-                hover = (int)(animationManager1.GetProgress() * 100);
-                focus = (int)(animationManager2.GetProgress() * 100);
+                hover = (int)(mouseAnimationManager.GetProgress() * 100);
+                focus = (int)(focusAnimationManager.GetProgress() * 100);
             }
             return GraphicsHelper.Interpolate2(GraphicsHelper.Interpolate2(plain, pick(hoverState), hover), pick(focusedState), focus);
         }
@@ -247,7 +247,7 @@ namespace Nature.UI.Controls
             if (state != mouseState)
             {
                 mouseState = state;
-                StartAnimation(animationManager1, state == MouseState.HOVER);
+                StartAnimation(mouseAnimationManager, state == MouseState.HOVER);
             }
         }
 

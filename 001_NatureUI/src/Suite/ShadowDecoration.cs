@@ -20,11 +20,11 @@ namespace Nature.UI.Suite
     public class ShadowDecoration
     {
         /// <summary>
-        /// Cached shadow bitmap, valid while flag1 is true. ReDraw clears flag1 so the next
+        /// Cached shadow bitmap, valid while shadowImageValid is true. ReDraw clears shadowImageValid so the next
         /// grandparent paint rebuilds it.
         /// </summary>
-        private Bitmap image1;
-        private bool flag1;
+        private Bitmap shadowImage;
+        private bool shadowImageValid;
 
         /// <summary>
         ///     Gets or sets the parent.
@@ -97,7 +97,7 @@ namespace Nature.UI.Suite
             depth = 30;
             shadow = new System.Windows.Forms.Padding(5);
             borderRadius = 6;
-            flag1 = false;
+            shadowImageValid = false;
             Parent = (Control)owner;
             Parent.Invalidate();
         }
@@ -318,7 +318,7 @@ namespace Nature.UI.Suite
         {
             // Clears the cache flag so the next grandparent paint rebuilds the bitmap from the
             // current settings.
-            flag1 = false;
+            shadowImageValid = false;
             if (IsHasGrandParentAndParentNotInDesignMode())
             {
                 grandParent.Invalidate();
@@ -423,7 +423,7 @@ namespace Nature.UI.Suite
                 {
                     // Rebuilds only after ReDraw or on the first paint, and otherwise reuses the
                     // cached bitmap.
-                    if (!flag1 | image1 == null)
+                    if (!shadowImageValid | shadowImage == null)
                     {
                         // The shape is drawn at half size and scaled up, which softens its edges.
                         Bitmap halfImage = new Bitmap(GetRect().Width / 2, GetRect().Height / 2);
@@ -440,8 +440,8 @@ namespace Nature.UI.Suite
                             halfGraphics.SmoothingMode = SmoothingMode.AntiAlias;
                             halfGraphics.FillPath(new SolidBrush(Color.FromArgb(Depth, Color)), ellipsePath);
                         }
-                        this.image1 = new Bitmap(GetRect().Width, GetRect().Height);
-                        Graphics imageGraphics = Graphics.FromImage(this.image1);
+                        this.shadowImage = new Bitmap(GetRect().Width, GetRect().Height);
+                        Graphics imageGraphics = Graphics.FromImage(this.shadowImage);
                         imageGraphics.PixelOffsetMode = PixelOffsetMode.HighQuality;
                         int maxShadow = GetMaxShadowSize();
                         // Draws the half-size shape steps + 1 times, each copy inset one more
@@ -456,10 +456,10 @@ namespace Nature.UI.Suite
                             i = checked(i + 1);
                         }
                         halfImage.Dispose();
-                        flag1 = true;
+                        shadowImageValid = true;
                     }
                     e.Graphics.PixelOffsetMode = PixelOffsetMode.HighQuality;
-                    e.Graphics.DrawImage(this.image1, GetRect().X, GetRect().Y);
+                    e.Graphics.DrawImage(this.shadowImage, GetRect().X, GetRect().Y);
                 }
             }
             catch
