@@ -5,20 +5,20 @@ using System.Linq;
 using Dispenser.Server.Common;
 using Dispenser.Server.Common.Licensing;
 
-// A caller's part for Dispenser.Server.Common: runs jobs S1-S6 on its own input and prints what comes back.
+// A caller's part for Dispenser.Server.Common: runs each helper on its own input and prints what comes back.
 internal static class Program
 {
     private static void Main()
     {
-        // S1 AES
+        // AES
         var cipher = AESHelper.Encrypt("secret-key", "处方 Rx-001");
-        Console.WriteLine("S1 encrypted: " + cipher);
-        Console.WriteLine("S1 decrypted: " + AESHelper.Decrypt("secret-key", cipher));
-        Console.WriteLine("S1 wrong key hands back: " + AESHelper.Decrypt("other-key", cipher));
-        Console.WriteLine("S1 not Base64 hands back: " + AESHelper.Decrypt("secret-key", "not base64!"));
+        Console.WriteLine("AES encrypted: " + cipher);
+        Console.WriteLine("AES decrypted: " + AESHelper.Decrypt("secret-key", cipher));
+        Console.WriteLine("AES wrong key hands back: " + AESHelper.Decrypt("other-key", cipher));
+        Console.WriteLine("AES not Base64 hands back: " + AESHelper.Decrypt("secret-key", "not base64!"));
 
-        // S2 two-line licence file
-        Console.WriteLine("S2 generating a " + RsaLicenseCrypto.RsaKeySizeBits + "-bit key pair...");
+        // two-line licence file
+        Console.WriteLine("generating a " + RsaLicenseCrypto.RsaKeySizeBits + "-bit licence key pair...");
         string publicXml;
         var privateKey = RsaLicenseCrypto.ImportPrivateFromXml(RsaLicenseCrypto.GenerateKeyPairXml(out publicXml));
         var publicKey = RsaLicenseCrypto.ImportFromXml(publicXml);
@@ -33,12 +33,12 @@ internal static class Program
         LicensePayload loaded;
         string error;
         if (LicenseDocumentCodec.TryLoadSignedLicense(file, publicKey, null, null, out loaded, out error))
-            Console.WriteLine("S2 loaded: {0} {1} {2} valid to {3:u} issued {4:u} modules {5}", loaded.HospitalId, loaded.HospitalName,
+            Console.WriteLine("licence loaded: {0} {1} {2} valid to {3:u} issued {4:u} modules {5}", loaded.HospitalId, loaded.HospitalName,
                 loaded.LicenseType, loaded.ValidToUtc, loaded.IssuedAtUtc, string.Join(",", loaded.Modules.Select(m => m.Id + (m.Enabled ? "+" : "-"))));
         else
-            Console.WriteLine("S2 refused: " + error);
+            Console.WriteLine("licence refused: " + error);
 
-        // S3 XML licence, bound to the disk and board ids of the machine it is issued for
+        // XML licence, bound to the disk and board ids of the machine it is issued for
         var bound = new LicensePayload
         {
             HospitalId = issued.HospitalId, HospitalName = issued.HospitalName, DiskId = "DISK-42", BoardId = "BOARD-7",
@@ -48,23 +48,23 @@ internal static class Program
                   "<LicenseType>2</LicenseType><ValidToUtc>2030-01-01T00:00:00Z</ValidToUtc><IssuedAtUtc>" + issued.IssuedAtUtc.ToString("yyyy-MM-dd") + "T00:00:00Z</IssuedAtUtc>" +
                   "<Modules><Module id=\"RxDispense\" name=\"Dispense\" enabled=\"true\" endate=\"2030-01-01T00:00:00Z\" /></Modules>" +
                   "<Signature>" + Convert.ToBase64String(RsaLicenseCrypto.SignPayloadSha256(LicensePayload.SerializeToUtf8Bytes(bound), privateKey)) + "</Signature></License>";
-        Console.WriteLine("S3 on its machine: " + (LicenseDocumentCodec.TryLoadSignedLicense(xml, publicKey, "DISK-42", "BOARD-7", out loaded, out error) ? "valid, " + loaded.HospitalName : error));
-        Console.WriteLine("S3 on another machine: " + (LicenseDocumentCodec.TryLoadSignedLicense(xml, publicKey, "DISK-43", "BOARD-7", out loaded, out error) ? "valid" : error));
+        Console.WriteLine("XML licence on its machine: " + (LicenseDocumentCodec.TryLoadSignedLicense(xml, publicKey, "DISK-42", "BOARD-7", out loaded, out error) ? "valid, " + loaded.HospitalName : error));
+        Console.WriteLine("XML licence on another machine: " + (LicenseDocumentCodec.TryLoadSignedLicense(xml, publicKey, "DISK-43", "BOARD-7", out loaded, out error) ? "valid" : error));
 
-        // S4 hardware ids (WMI: empty where the host has none)
-        Console.WriteLine("S4 motherboard serial: \"" + HardwareFingerprint.GetMotherboardSerial() + "\"");
-        Console.WriteLine("S4 system disk serial: \"" + HardwareFingerprint.GetSystemDiskSerial() + "\"");
+        // hardware ids (WMI: empty where the host has none)
+        Console.WriteLine("motherboard serial: \"" + HardwareFingerprint.GetMotherboardSerial() + "\"");
+        Console.WriteLine("system disk serial: \"" + HardwareFingerprint.GetSystemDiskSerial() + "\"");
 
-        // S5 job settings from App.config
+        // job settings from App.config
         var section = (JobSettingsSection)ConfigurationManager.GetSection("jobSettings");
         foreach (JobSettingElement job in section.JobSettings)
-            Console.WriteLine("S5 job {0} \"{1}\" enabled={2} cron=\"{3}\" ({4})", job.JobId, job.JobName, job.Enabled, job.Cron, job.JobDesc);
+            Console.WriteLine("job {0} \"{1}\" enabled={2} cron=\"{3}\" ({4})", job.JobId, job.JobName, job.Enabled, job.Cron, job.JobDesc);
 
-        // S6 module check through the caller's licence manager
-        Console.WriteLine("S6 no manager: " + ((ILicenseManager)null).CheckModuleById(ModuleIds.RxDispenseId, out error) + " " + error);
+        // module check through the caller's licence manager
+        Console.WriteLine("module check no manager: " + ((ILicenseManager)null).CheckModuleById(ModuleIds.RxDispenseId, out error) + " " + error);
         var manager = new PayloadLicenseManager(loaded ?? issued);
-        Console.WriteLine("S6 {0}: {1} {2}", ModuleIds.RxDispenseId, manager.CheckModuleById(ModuleIds.RxDispenseId, out error), error);
-        Console.WriteLine("S6 {0}: {1} {2}", ModuleIds.DoctorSettlementId, manager.CheckModuleById(ModuleIds.DoctorSettlementId, out error), error);
+        Console.WriteLine("module check {0}: {1} {2}", ModuleIds.RxDispenseId, manager.CheckModuleById(ModuleIds.RxDispenseId, out error), error);
+        Console.WriteLine("module check {0}: {1} {2}", ModuleIds.DoctorSettlementId, manager.CheckModuleById(ModuleIds.DoctorSettlementId, out error), error);
     }
 
     // The caller's own licence manager: answers from the modules of a loaded licence.

@@ -7,11 +7,11 @@ using Xunit;
 
 namespace Dispenser.Rpc.Tests
 {
-    /// <summary>R1-R14: one round trip per service through its proxy, its Disp_ class and the test's servant.</summary>
+    /// <summary>One round trip per service through its proxy, its Disp_ class and the test's servant.</summary>
     public class ServiceTests : RpcTest
     {
         [Fact]
-        public void R1_Login_Sync_ServantReadsTheCallContext()
+        public void Login_Sync_ServantReadsTheCallContext()
         {
             var p = Prx(new LoginS(), ILoginServicePrxHelper.checkedCast);
             var ctx = new Dictionary<string, string> { ["_User_Id_"] = "u7", ["_Session_Id_"] = "s7", ["_Token_"] = "t7" };
@@ -21,7 +21,7 @@ namespace Dispenser.Rpc.Tests
         }
 
         [Fact]
-        public async Task R2_SystemService_UpdateConfigsAsync()
+        public async Task SystemService_UpdateConfigsAsync()
         {
             var s = new SystemS();
             var items = new List<SystemConfigItem> { Data.New<SystemConfigItem>(), Data.New<SystemConfigItem>() };
@@ -31,7 +31,7 @@ namespace Dispenser.Rpc.Tests
         }
 
         [Fact]
-        public void R3_AccountService_CreateAccount_BeginEnd()
+        public void AccountService_CreateAccount_BeginEnd()
         {
             var s = new AccountS();
             var a = Data.New<AccountDTO>();
@@ -42,14 +42,14 @@ namespace Dispenser.Rpc.Tests
         }
 
         [Fact]
-        public void R4_ClientUpdateService_GetFile_Sync()
+        public void ClientUpdateService_GetFile_Sync()
         {
             var r = Prx(new ClientUpdateS(), IClientUpdateServicePrxHelper.checkedCast).GetFile("up/v2.zip");
             Data.Same(new XFileInfo { Exists = true, FileName = "up/v2.zip", FileSize = 9, CRC32 = "UP/V2.ZIP", Data = Encoding.UTF8.GetBytes("up/v2.zip") }, r);
         }
 
         [Fact]
-        public async Task R5_DispatchService_NewDispatchWindowAsync()
+        public async Task DispatchService_NewDispatchWindowAsync()
         {
             var s = new DispatchS();
             var w = Data.New<DispatchWindowInfo>();
@@ -59,7 +59,7 @@ namespace Dispenser.Rpc.Tests
         }
 
         [Fact]
-        public void R6_DispatchClient_NotifyQueueItemAdded_BeginEndWithCallback()
+        public void DispatchClient_NotifyQueueItemAdded_BeginEndWithCallback()
         {
             var s = new DispatchClientS();
             var item = Data.New<DispQueueItem>();
@@ -69,7 +69,7 @@ namespace Dispenser.Rpc.Tests
         }
 
         [Fact]
-        public void R7_DrugService_SplitStock_Sync_TaggedOptionalsArriveOnlyWhenSet()
+        public void DrugService_SplitStock_Sync_TaggedOptionalsArriveOnlyWhenSet()
         {
             var s = new DrugS();
             var got = Prx(s, IDrugServicePrxHelper.checkedCast).GetDrugSplitStockByDrugId("D9");
@@ -80,7 +80,7 @@ namespace Dispenser.Rpc.Tests
         }
 
         [Fact]
-        public async Task R8_HisLoginService_LoginAsync()
+        public async Task HisLoginService_LoginAsync()
         {
             var s = new HisLoginS();
             var r = await Prx(s, IHisLoginServicePrxHelper.checkedCast).LoginAsync("doc1", "md5", "4711");
@@ -90,7 +90,7 @@ namespace Dispenser.Rpc.Tests
         }
 
         [Fact]
-        public void R9_HisRxService_GetRxHeaderPages_BeginEnd_EnumsIn_DerivedPageOut()
+        public void HisRxService_GetRxHeaderPages_BeginEnd_EnumsIn_DerivedPageOut()
         {
             var s = new HisRxS();
             var p = Prx(s, IHisRxServicePrxHelper.checkedCast);
@@ -101,7 +101,7 @@ namespace Dispenser.Rpc.Tests
         }
 
         [Fact]
-        public void R10_HisRxTraceService_SaveRxTraceCodes_Sync()
+        public void HisRxTraceService_SaveRxTraceCodes_Sync()
         {
             var s = new HisRxTraceS();
             var items = new List<RxTraceCodeItem> { Data.New<RxTraceCodeItem>(), Data.New<RxTraceCodeItem>() };
@@ -113,7 +113,7 @@ namespace Dispenser.Rpc.Tests
         }
 
         [Fact]
-        public async Task R11_DoctorSettlementService_TryClaimAsync()
+        public async Task DoctorSettlementService_TryClaimAsync()
         {
             var s = new DoctorSettlementS();
             var item = Data.New<DoctorSettlementQueueInfo>();
@@ -123,7 +123,7 @@ namespace Dispenser.Rpc.Tests
         }
 
         [Fact]
-        public void R12_TvService_SavePriceBoardItems_BeginEndWithCallback()
+        public void TvService_SavePriceBoardItems_BeginEndWithCallback()
         {
             var s = new TvS();
             var items = new List<PriceBoardItemInfo> { Data.New<PriceBoardItemInfo>(), Data.New<PriceBoardItemInfo>() };
@@ -134,7 +134,7 @@ namespace Dispenser.Rpc.Tests
         }
 
         [Fact]
-        public void R13_TvPushService_PushVoiceCallInfo_Sync()
+        public void TvPushService_PushVoiceCallInfo_Sync()
         {
             var s = new TvPushS();
             var info = Data.New<VoiceCallInfo>();
@@ -143,7 +143,7 @@ namespace Dispenser.Rpc.Tests
         }
 
         [Fact]
-        public async Task R14_RxPrintLogService_WriteLogAsync_NullListArrivesEmpty()
+        public async Task RxPrintLogService_WriteLogAsync_NullListArrivesEmpty()
         {
             var s = new RxPrintLogS();
             var p = Prx(s, IRxPrintLogServicePrxHelper.checkedCast);
