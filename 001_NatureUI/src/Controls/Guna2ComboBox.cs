@@ -884,7 +884,7 @@ namespace Nature.UI.Controls
                 // DisabledState alone supplies the disabled look and the image is drawn unchanged.
                 if (opacity == 4)
                 {
-                    ControlPaint.DrawImageDisabled(e.Graphics, (Image)bitmap, 0, 0, Color.White);
+                    ControlPaint.DrawImageDisabled(e.Graphics, bitmap, 0, 0, Color.White);
                 }
                 else
                 {

@@ -311,9 +311,9 @@ namespace Nature.UI.Controls
 							// Shifts the origin to the sibling's offset from this control, e.g.
 							// sibling at (50,40) and this at (30,30) draws at (20,10). The next
 							// translate undoes it for the following sibling.
-							g.TranslateTransform((float)(control.Left - this.Left), (float)(control.Top - this.Top));
+							g.TranslateTransform(control.Left - this.Left, control.Top - this.Top);
 							g.DrawImageUnscaled(bitmap, Point.Empty);
-							g.TranslateTransform((float)(this.Left - control.Left), (float)(this.Top - control.Top));
+							g.TranslateTransform(this.Left - control.Left, this.Top - control.Top);
 							bitmap.Dispose();
 						}
 					}

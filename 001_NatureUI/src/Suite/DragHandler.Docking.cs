@@ -553,13 +553,13 @@ namespace Nature.UI.Suite
                     {
                         if (this.BorderWidth > 0)
                         {
-                            using (Pen pen = new Pen(this.BorderColor, (float)this.BorderWidth))
+                            using (Pen pen = new Pen(this.BorderColor, this.BorderWidth))
                             {
                                 // Inset alignment, the 0.5 offset and the -1 on width and height
                                 // keep the whole stroke inside the window. A BorderWidth of 0 or
                                 // less draws no border.
                                 pen.Alignment = PenAlignment.Inset;
-                                e.Graphics.DrawRectangle(pen, 0.5f, 0.5f, (float)base.Width - 1f, (float)base.Height - 1f);
+                                e.Graphics.DrawRectangle(pen, 0.5f, 0.5f, base.Width - 1f, base.Height - 1f);
                             }
                         }
                         base.OnPaint(e);

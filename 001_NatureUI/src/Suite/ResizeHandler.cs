@@ -84,7 +84,7 @@ namespace Nature.UI.Suite
             // entry is removed. Removing an unknown handle is a no-op.
             if (container == null)
             {
-                if (c != null && c != null)
+                if (c != null)
                 {
                     c.Dispose();
                 }
@@ -542,7 +542,7 @@ namespace Nature.UI.Suite
                         startSize = ContainerControl.Size;
                         // The start point is in container client coordinates, the same space
                         // ResizeControl reads on each move.
-                        startPoint = new Point(ContainerControl.PointToClient(Control.MousePosition).X, ContainerControl.PointToClient(Control.MousePosition).Y);
+                        startPoint = ContainerControl.PointToClient(Control.MousePosition);
                         control.Cursor = GetCursor(ContainerControl, Cursors.Default, Owner.DefaultCustomEdgeConfig);
                         resizing = true;
                         OnResizeBegin();

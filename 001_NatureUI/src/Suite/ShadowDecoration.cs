@@ -402,7 +402,7 @@ namespace Nature.UI.Suite
         /// </summary>
         private void OnGrandParentControlRemoved(object sender, ControlEventArgs e)
         {
-            if ((e.Control == (Control)Parent))
+            if ((e.Control == Parent))
             {
                 SetGrandParentEvents(false);
                 ReDraw();
