@@ -454,21 +454,21 @@ namespace Nature.UI.Controls
         }
 
         /// <summary>
-        /// p1 to p4 are the thicknesses of bars on the top, left, right and bottom edges of rect;
+        /// top, left, right and bottom are the thicknesses of the bars on those edges of rect;
         /// zero or less skips that bar. Top and bottom bars are narrowed by the side bars so
-        /// corners are not painted twice. For rect 0,0,180,40 with p2 = 4 and p4 = 1, the bottom
+        /// corners are not painted twice. For rect 0,0,180,40 with left = 4 and bottom = 1, the bottom
         /// bar is 4,39,176,1.
         /// </summary>
-        private void PaintTabMenuBackground(Graphics g, Brush brush, Rectangle rect, int p1, int p2, int p3, int p4)
+        private void PaintTabMenuBackground(Graphics g, Brush brush, Rectangle rect, int top, int left, int right, int bottom)
         {
-            if (p1 > 0)
-                g.FillRectangle(brush, new Rectangle(rect.X + (p2 > 0 ? p2 : 0), rect.Y, rect.Width - ((p3 > 0 ? p3 : 0) + (p2 > 0 ? p2 : 0)), p1));
-            if (p2 > 0)
-                g.FillRectangle(brush, new Rectangle(rect.X, rect.Y, p2, rect.Height));
-            if (p3 > 0)
-                g.FillRectangle(brush, new Rectangle(rect.X + (rect.Width - p3), rect.Y, p3, rect.Height));
-            if (p4 > 0)
-                g.FillRectangle(brush, new Rectangle(rect.X + (p2 > 0 ? p2 : 0), rect.Y + (rect.Height - p4), rect.Width - ((p3 > 0 ? p3 : 0) + (p2 > 0 ? p2 : 0)), p4));
+            if (top > 0)
+                g.FillRectangle(brush, new Rectangle(rect.X + (left > 0 ? left : 0), rect.Y, rect.Width - ((right > 0 ? right : 0) + (left > 0 ? left : 0)), top));
+            if (left > 0)
+                g.FillRectangle(brush, new Rectangle(rect.X, rect.Y, left, rect.Height));
+            if (right > 0)
+                g.FillRectangle(brush, new Rectangle(rect.X + (rect.Width - right), rect.Y, right, rect.Height));
+            if (bottom > 0)
+                g.FillRectangle(brush, new Rectangle(rect.X + (left > 0 ? left : 0), rect.Y + (rect.Height - bottom), rect.Width - ((right > 0 ? right : 0) + (left > 0 ? left : 0)), bottom));
         }
 
         private void CustomPaint(Graphics g)

@@ -267,41 +267,41 @@ namespace Nature.UI.Suite
         }
 
         /// <summary>
-        /// pt01 is the current pointer and pt02 the pointer at the press, both in the container's
-        /// client coordinates. size is the container size at the press.
+        /// pointer is where the pointer is now and pressPoint where it was at the press, both in the
+        /// container's client coordinates. size is the container size at the press.
         /// </summary>
-        internal static void ResizeControl(Control control, Point pt01, Point pt02, Size size, EdgeType edgeType, CustomEdgeConfig config)
+        internal static void ResizeControl(Control control, Point pointer, Point pressPoint, Size size, EdgeType edgeType, CustomEdgeConfig config)
         {
             switch (edgeType)
             {
                 // Left and top edges apply the change step by step. Moving Left by the delta
-                // shifts the client origin, so the pointer lands back near pt02 and the next delta
-                // starts from there. Example: pt02.X is 1 and the pointer is now at -9, so Width
+                // shifts the client origin, so the pointer lands back near pressPoint and the next delta
+                // starts from there. Example: pressPoint.X is 1 and the pointer is now at -9, so Width
                 // grows by 10, Left drops by 10, and the pointer is again at client X 1.
                 case EdgeType.Left:
                     if (config.LeftFlag)
                     {
-                        control.Width -= pt01.X - pt02.X;
-                        control.Left += (pt01.X - pt02.X);
+                        control.Width -= pointer.X - pressPoint.X;
+                        control.Left += (pointer.X - pressPoint.X);
                     }
                     break;
 
                 case EdgeType.TopLeft:
                     if (config.TopLeftFlag)
                     {
-                        control.Width -= pt01.X - pt02.X;
-                        control.Left += (pt01.X - pt02.X);
-                        control.Height -= pt01.Y - pt02.Y;
-                        control.Top += (pt01.Y - pt02.Y);
+                        control.Width -= pointer.X - pressPoint.X;
+                        control.Left += (pointer.X - pressPoint.X);
+                        control.Height -= pointer.Y - pressPoint.Y;
+                        control.Top += (pointer.Y - pressPoint.Y);
                     }
                     break;
 
                 case EdgeType.BottomLeft:
                     if (config.BottomLeftFlag)
                     {
-                        control.Width -= pt01.X - pt02.X;
-                        control.Left += (pt01.X - pt02.X);
-                        control.Height = pt01.Y - pt02.Y + size.Height;
+                        control.Width -= pointer.X - pressPoint.X;
+                        control.Left += (pointer.X - pressPoint.X);
+                        control.Height = pointer.Y - pressPoint.Y + size.Height;
                     }
                     break;
 
@@ -309,41 +309,41 @@ namespace Nature.UI.Suite
                     if (config.RightFlag)
                     {
                         // Right and bottom edges leave the origin in place, so the size is
-                        // computed absolutely from the press. Example: size.Width 200, pt02.X 198
+                        // computed absolutely from the press. Example: size.Width 200, pressPoint.X 198
                         // and the pointer now at 230 give Width 232.
-                        control.Width = pt01.X - pt02.X + size.Width;
+                        control.Width = pointer.X - pressPoint.X + size.Width;
                     }
                     break;
 
                 case EdgeType.TopRight:
                     if (config.TopRightFlag)
                     {
-                        control.Width = pt01.X - pt02.X + size.Width;
-                        control.Height -= pt01.Y - pt02.Y;
-                        control.Top += (pt01.Y - pt02.Y);
+                        control.Width = pointer.X - pressPoint.X + size.Width;
+                        control.Height -= pointer.Y - pressPoint.Y;
+                        control.Top += (pointer.Y - pressPoint.Y);
                     }
                     break;
 
                 case EdgeType.Top:
                     if (config.TopFlag)
                     {
-                        control.Height -= pt01.Y - pt02.Y;
-                        control.Top += (pt01.Y - pt02.Y);
+                        control.Height -= pointer.Y - pressPoint.Y;
+                        control.Top += (pointer.Y - pressPoint.Y);
                     }
                     break;
 
                 case EdgeType.Bottom:
                     if (config.BottomFlag)
                     {
-                        control.Height = pt01.Y - pt02.Y + size.Height;
+                        control.Height = pointer.Y - pressPoint.Y + size.Height;
                     }
                     break;
 
                 case EdgeType.BottomRight:
                     if (config.BottomRightFlag)
                     {
-                        control.Width = pt01.X - pt02.X + size.Width;
-                        control.Height = pt01.Y - pt02.Y + size.Height;
+                        control.Width = pointer.X - pressPoint.X + size.Width;
+                        control.Height = pointer.Y - pressPoint.Y + size.Height;
                     }
                     break;
             }
