@@ -63,16 +63,25 @@ namespace Nature.UI.Tests
         [Fact]
         public void ShadowIsPaintedOnTheContainerBehindThePanel()
         {
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext()); // as Application.Run does
             using (var container = new Panel { Size = new Size(200, 150), BackColor = Color.White })
             using (var panel = new Guna2Panel { Bounds = new Rectangle(50, 50, 100, 50), FillColor = Color.Red })
             {
+                container.CreateControl();
+                bool touchedOffThisThread = false;
+                int thisThread = Thread.CurrentThread.ManagedThreadId;
+                container.Invalidated += (s, e) => touchedOffThisThread |= Thread.CurrentThread.ManagedThreadId != thisThread;
                 panel.ShadowDecoration.Shadow = new Padding(10);
                 panel.ShadowDecoration.Enabled = true;
                 Assert.Equal(Color.White.ToArgb(), Pixel(container, 45, 75));
                 container.Controls.Add(panel);
-                // The shadow hooks the container from its waiter thread, which polls every 100 ms.
+                // A waiter thread polls every 100 ms for the container; the shadow then hooks it on this thread.
                 for (int i = 0; i < 50 && Pixel(container, 45, 75) == Color.White.ToArgb(); i++)
+                {
                     Thread.Sleep(20);
+                    Application.DoEvents();
+                }
+                Assert.False(touchedOffThisThread);
                 Color shade = Color.FromArgb(Pixel(container, 45, 75));
                 Assert.True(shade.R < 255 && shade.R == shade.G && shade.G == shade.B, shade.ToString());
                 Assert.Equal(Color.White.ToArgb(), Pixel(container, 5, 5));

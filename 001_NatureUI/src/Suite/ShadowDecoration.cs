@@ -145,11 +145,11 @@ namespace Nature.UI.Suite
                         Parent.BackColor = Color.Transparent;
                     }
                     // While the grandparent is unknown, a background thread waits for the parent
-                    // to get a container and then hooks the events. After that, toggling only
-                    // hooks or unhooks them.
+                    // to get a container, and the events are then hooked on this thread. After
+                    // that, toggling only hooks or unhooks them.
                     if (grandParent == null)
                     {
-                        new Thread(WaitGrandParentCreatedAndRedraw) { IsBackground = true }.Start();
+                        new Thread(WaitGrandParentCreatedAndRedraw) { IsBackground = true }.Start(SynchronizationContext.Current);
                     }
                     else
                     {
@@ -299,17 +299,21 @@ namespace Nature.UI.Suite
             }
         }
 
-        private void WaitGrandParentCreatedAndRedraw()
+        private void WaitGrandParentCreatedAndRedraw(object uiContext)
         {
-            // Polls every 100 ms on the worker thread until the parent has a container.
+            // Polls every 100 ms on the worker thread until the parent has a container, then
+            // hooks the events and redraws on the thread that set Enabled, which owns the controls.
             while (Parent.Parent == null)
             {
                 Thread.Sleep(100);
                 Application.DoEvents();
             }
             grandParent = Parent.Parent;
-            SetGrandParentEvents(enabled);
-            ReDraw();
+            ((SynchronizationContext)uiContext).Post(state =>
+            {
+                SetGrandParentEvents(enabled);
+                ReDraw();
+            }, null);
         }
 
         private bool IsHasGrandParentAndParentNotInDesignMode() => !((IControl)Parent).IsDesignMode && grandParent != null;
